@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using StrawberryShake;
+
+namespace ZensaZo.State
+{
+    [GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
+    public class ErpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity>
+    {
+        private readonly global::StrawberryShake.IEntityStore _entityStore;
+        
+        public ErpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper(
+            global::StrawberryShake.IEntityStore entityStore)
+        {
+            _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
+        }
+
+        /// <inheritdoc />
+        public global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity Map(
+            global::ZensaZo.ErpEntityEntity entity,
+            global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        {
+            snapshot ??= _entityStore.CurrentSnapshot;
+
+            return new global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity(
+                entity.Id, // Id
+                entity.Code, // Code
+                entity.Name, // Name
+                entity.EligibleForUse); // EligibleForUse
+        }
+    }
+}

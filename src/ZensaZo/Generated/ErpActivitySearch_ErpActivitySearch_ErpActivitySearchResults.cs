@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using StrawberryShake;
+using StrawberryShake.Transport.Http;
+using StrawberryShake.Serialization;
+
+namespace ZensaZo
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
+    public class ErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults : System.IEquatable<ErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults>, IErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults
+    {
+        public ErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults(System.Collections.Generic.IReadOnlyList<IErpActivitySearch_ErpActivitySearch_Data> data)
+        {
+            Data = data;
+        }
+
+        public System.Collections.Generic.IReadOnlyList<IErpActivitySearch_ErpActivitySearch_Data> Data { get; }
+
+        public virtual bool Equals(ErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return StrawberryShake.Helper.ComparisonHelper.SequenceEqual(Data, other.Data);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((ErpActivitySearch_ErpActivitySearch_ErpActivitySearchResults)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = 5;
+
+                foreach (var item in Data)
+                {
+                    hashCode ^= 397 * item.GetHashCode();
+                }
+
+                return hashCode;
+            }
+        }
+    }
+}

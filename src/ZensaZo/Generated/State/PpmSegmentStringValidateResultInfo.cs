@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using StrawberryShake;
+using ZensaZo.Types;
+
+#nullable enable
+
+namespace ZensaZo.State
+{
+    [GeneratedCode("StrawberryShake", "12.16.0.0")]
+    public class PpmSegmentStringValidateResultInfo
+        : IOperationResultDataInfo
+    {
+        private readonly IReadOnlyCollection<EntityId> _entityIds;
+        private readonly ulong _version;
+
+        public PpmSegmentStringValidateResultInfo
+        (
+            PpmSegmentsValidateOutputData ppmSegmentStringValidate,
+            IReadOnlyCollection<EntityId> entityIds,
+            ulong version
+        )
+        {
+            PpmSegmentStringValidate = ppmSegmentStringValidate;
+            _entityIds = entityIds ?? throw new System.ArgumentNullException(nameof(entityIds));
+            _version = version;
+        }
+
+        public PpmSegmentsValidateOutputData PpmSegmentStringValidate { get; }
+
+        public IReadOnlyCollection<EntityId> EntityIds => _entityIds;
+
+        public ulong Version => _version;
+
+        public IOperationResultDataInfo WithVersion(ulong version)
+        {
+            return new PpmSegmentStringValidateResultInfo(
+                PpmSegmentStringValidate,
+                _entityIds,
+                version);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using StrawberryShake;
+using ZensaZo.Types;
+
+#nullable enable
+
+namespace ZensaZo.State
+{
+    [GeneratedCode("StrawberryShake", "12.16.0.0")]
+    public class PpmSegmentsValidateResultInfo
+        : IOperationResultDataInfo
+    {
+        private readonly IReadOnlyCollection<EntityId> _entityIds;
+        private readonly ulong _version;
+
+        public PpmSegmentsValidateResultInfo
+        (
+            PpmSegmentsValidateOutputData ppmSegmentsValidate,
+            IReadOnlyCollection<EntityId> entityIds,
+            ulong version
+        )
+        {
+            PpmSegmentsValidate = ppmSegmentsValidate;
+            _entityIds = entityIds ?? throw new System.ArgumentNullException(nameof(entityIds));
+            _version = version;
+        }
+
+        public PpmSegmentsValidateOutputData PpmSegmentsValidate { get; }
+
+        public IReadOnlyCollection<EntityId> EntityIds => _entityIds;
+
+        public ulong Version => _version;
+
+        public IOperationResultDataInfo WithVersion(ulong version)
+        {
+            return new PpmSegmentsValidateResultInfo(
+                PpmSegmentsValidate,
+                _entityIds,
+                version);
+        }
+    }
+}

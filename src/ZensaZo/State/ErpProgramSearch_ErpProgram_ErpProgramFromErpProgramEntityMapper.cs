@@ -1,0 +1,28 @@
+using System;
+using StrawberryShake;
+
+namespace ZensaZo.State
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
+    public class ErpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.State.ErpProgramSearch_ErpProgram_ErpProgram>
+    {
+        private readonly global::StrawberryShake.IEntityStore _entityStore;
+
+        public ErpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper(
+            global::StrawberryShake.IEntityStore entityStore)
+        {
+            _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
+        }
+
+        public global::ZensaZo.State.ErpProgramSearch_ErpProgram_ErpProgram Map(global::ZensaZo.State.ErpProgramEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
+        {
+            if (snapshot is null)
+            {
+                snapshot = _entityStore.CurrentSnapshot;
+            }
+
+            return new global::ZensaZo.State.ErpProgramSearch_ErpProgram_ErpProgram(entity.@Id, entity.@Code, entity.@Name, entity.@EligibleForUse);
+        }
+    }
+}

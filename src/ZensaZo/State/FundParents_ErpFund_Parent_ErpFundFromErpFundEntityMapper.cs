@@ -1,0 +1,129 @@
+using System;
+using System.CodeDom.Compiler;
+using StrawberryShake;
+
+namespace ZensaZo.State
+{
+    [GeneratedCode("StrawberryShake", "12.16.0.0")]
+    public class FundParents_ErpFund_Parent_ErpFundFromErpFundEntityMapper : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_ErpFund?>
+    {
+        private readonly global::StrawberryShake.IEntityStore _entityStore;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund?> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+
+        public FundParents_ErpFund_Parent_ErpFundFromErpFundEntityMapper(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund?> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper)
+        {
+            _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
+            _fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper));
+            _fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
+            _fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
+            _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
+            _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
+            _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
+        }
+
+        public global::ZensaZo.State.FundParents_ErpFund_Parent_ErpFund Map(global::ZensaZo.State.ErpFundEntity? entity, IEntityStoreSnapshot? snapshot = null)
+        {
+            snapshot ??= _entityStore.CurrentSnapshot;
+            return new FundParents_ErpFund_Parent_ErpFund(
+                entity.Code,
+                entity.Name,
+                entity.HierarchyDepth,
+                MapIFundParents_ErpFund_Parent_Parent(entity.Parent, snapshot));
+        }
+
+        private IFundParents_ErpFund_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private IFundParents_ErpFund_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private IFundParents_ErpFund_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent(EntityId? entityId, IEntityStoreSnapshot snapshot)
+        {
+            if (entityId is null)
+            {
+                return null;
+            }
+
+            if (entityId.Value.Name.Equals("ErpFund", global::System.StringComparison.Ordinal))
+            {
+                return _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity?>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+    }
+}

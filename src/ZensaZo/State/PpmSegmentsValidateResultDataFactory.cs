@@ -1,0 +1,251 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using StrawberryShake;
+using System.Text.Json;
+using System;
+using StrawberryShake.Json;
+using StrawberryShake.Serialization;
+
+namespace ZensaZo.State
+{
+    [GeneratedCode("StrawberryShake", "12.16.0.0")]
+    public class PpmSegmentsValidateBuilder : IOperationResultBuilder<JsonDocument, IPpmSegmentsValidateResult>
+    {
+        private readonly IEntityStore _entityStore;
+        private readonly IEntityIdSerializer _idSerializer;
+        private readonly IOperationResultDataFactory<IPpmSegmentsValidateResult> _resultDataFactory;
+        private readonly ILeafValueParser<string, string> _ppmProjectNumberParser;
+        private readonly ILeafValueParser<string, string> _ppmTaskNumberParser;
+        private readonly ILeafValueParser<string, string> _ppmExpenseOrganizationCodeParser;
+        private readonly ILeafValueParser<string, string> _ppmExpenseTypeCodeParser;
+        private readonly ILeafValueParser<string, string> _ppmAwardNumberParser;
+        private readonly ILeafValueParser<string, string> _ppmFundingSourceNumberParser;
+        private readonly ILeafValueParser<string, string> _ppmSegmentStringParser;
+        private readonly ILeafValueParser<string, string> _stringParser;
+        private readonly ILeafValueParser<bool, bool> _booleanParser;
+
+        
+        public PpmSegmentsValidateBuilder(
+            IEntityStore entityStore,
+            IEntityIdSerializer idSerializer,
+            IOperationResultDataFactory<IPpmSegmentsValidateResult> resultDataFactory,
+            ISerializerResolver serializerResolver)
+        {
+            _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
+            _idSerializer = idSerializer ?? throw new ArgumentNullException(nameof(idSerializer));
+            _resultDataFactory = resultDataFactory ?? throw new ArgumentNullException(nameof(resultDataFactory));
+            _ppmProjectNumberParser = serializerResolver.GetLeafValueParser<string, string>("PpmProjectNumber") ?? throw new ArgumentException("No serializer for type `PpmProjectNumber` found.");
+            _ppmTaskNumberParser = serializerResolver.GetLeafValueParser<string, string>("PpmTaskNumber") ?? throw new ArgumentException("No serializer for type `PpmTaskNumber` found.");
+            _ppmExpenseOrganizationCodeParser = serializerResolver.GetLeafValueParser<string, string>("PpmExpenseOrganizationCode") ?? throw new ArgumentException("No serializer for type `PpmExpenseOrganizationCode` found.");
+            _ppmExpenseTypeCodeParser = serializerResolver.GetLeafValueParser<string, string>("PpmExpenseTypeCode") ?? throw new ArgumentException("No serializer for type `PpmExpenseTypeCode` found.");
+            _ppmAwardNumberParser = serializerResolver.GetLeafValueParser<string, string>("PpmAwardNumber") ?? throw new ArgumentException("No serializer for type `PpmAwardNumber` found.");
+            _ppmFundingSourceNumberParser = serializerResolver.GetLeafValueParser<string, string>("PpmFundingSourceNumber") ?? throw new ArgumentException("No serializer for type `PpmFundingSourceNumber` found.");
+            _ppmSegmentStringParser = serializerResolver.GetLeafValueParser<string, string>("PpmSegmentString") ?? throw new ArgumentException("No serializer for type `PpmSegmentString` found.");
+            _stringParser = serializerResolver.GetLeafValueParser<string, string>("String") ?? throw new ArgumentException("No serializer for type `String` found.");
+            _booleanParser = serializerResolver.GetLeafValueParser<bool, bool>("Boolean") ?? throw new ArgumentException("No serializer for type `Boolean` found.");
+        }
+
+        public IOperationResult<IPpmSegmentsValidateResult> Build(Response<JsonDocument> response)
+        {
+            (IPpmSegmentsValidateResult, PpmSegmentsValidateResultInfo)? operationResult = null;
+            IReadOnlyList<IClientError>? errors = null;
+
+            if (response.Exception is null)
+            {
+                try
+                {
+                    if (response.Body is not null)
+                    {
+                        if (response.Body.RootElement.TryGetProperty("data", out var data))
+                        {
+                            if (data.ValueKind == JsonValueKind.Object)
+                            {
+                                operationResult = BuildData(data);
+                            }
+                        }
+
+                        if (response.Body.RootElement.TryGetProperty("errors", out var errorsProp))
+                        {
+                            errors = JsonErrorParser.ParseErrors(errorsProp);
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    errors = new[] { new ClientError(ex.Message, null, null, null, ex, new Dictionary<string, object?>{{ "body", response.Body?.RootElement.ToString() }}) };
+                }
+            }
+            else
+            {
+                if (response.Body is not null)
+                {
+                    if (response.Body.RootElement.TryGetProperty("errors", out var errorsProp))
+                    {
+                        errors = JsonErrorParser.ParseErrors(errorsProp);
+                    }
+                    else
+                    {
+                        errors = new[] { new ClientError(response.Exception.Message, null, null, null, response.Exception, new Dictionary<string, object?>{{ "body", response.Body?.RootElement.ToString() }}) };
+                    }
+                }
+                else
+                {
+                    errors = new[] { new ClientError(response.Exception.Message, null, null, null, response.Exception, new Dictionary<string, object?>{{ "body", response.Body?.RootElement.ToString() }}) };
+                }
+            }
+
+            return new OperationResult<IPpmSegmentsValidateResult>(
+                operationResult?.Item1,
+                operationResult?.Item2,
+                _resultDataFactory,
+                errors,
+                extensions: null,
+                contextData: null);
+        }
+        
+        private (IPpmSegmentsValidateResult, PpmSegmentsValidateResultInfo) BuildData(JsonElement obj)
+        {
+            var entityIds = new HashSet<EntityId>();
+            IEntityStoreSnapshot snapshot = null!;
+            _entityStore.Update(session =>
+            {
+                snapshot = session.CurrentSnapshot;
+            });
+            var resultData = new PpmSegmentsValidateResultInfo(DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate(obj.GetPropertyOrNull("ppmSegmentsValidate")), entityIds, snapshot.Version);
+
+            return (
+                _resultDataFactory.Create(resultData),
+                resultData);
+        }
+        
+        private PpmSegmentsValidateOutputData DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            string typename = obj.Value.GetProperty("__typename").GetString()!;
+
+            if (typename?.Equals("PpmSegmentsValidateOutput", StringComparison.Ordinal) ?? false)
+            {
+                return new PpmSegmentsValidateOutputData(
+                    typename,
+                    // validationResponse
+                    DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate_ValidationResponse(obj.GetPropertyOrNull("validationResponse")),
+                    // segments
+                    DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate_Segments(obj.GetPropertyOrNull("segments")),
+                    // segmentString
+                    DeserializeString(obj.GetPropertyOrNull("segmentString")),
+                    null);
+            }
+
+            throw new NotSupportedException();
+        }
+        
+        private ValidationResponseData DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate_ValidationResponse(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            string typename = obj.Value.GetProperty("__typename").GetString()!;
+
+            if (typename?.Equals("ValidationResponse", StringComparison.Ordinal) ?? false)
+            {
+                return new ValidationResponseData(
+                    typename,
+                    // valid
+                    DeserializeNonNullableBoolean(obj.GetPropertyOrNull("valid")),
+                    // errorMessages
+                    DeserializeStringNonNullableArray(obj.GetPropertyOrNull("errorMessages")),
+                    // messageProperties
+                    DeserializeStringNonNullableArray(obj.GetPropertyOrNull("messageProperties")));
+            }
+
+            throw new NotSupportedException();
+        }
+        
+        private IReadOnlyList<string>? DeserializeStringNonNullableArray(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            var list = new List<string>();
+            foreach (var element in obj.Value.EnumerateArray())
+            {
+                list.Add(DeserializeNonNullableString(element));
+            }
+            return list;
+        }
+        
+        private string DeserializeNonNullableString(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            var value = obj.Value.GetString()!;
+
+            return _stringParser.Parse(value);
+        }
+        
+        private bool DeserializeNonNullableBoolean(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            var value = obj.Value.GetBoolean();
+
+            return _booleanParser.Parse(value);
+        }
+        
+        private string? DeserializeString(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            var value = obj.Value.GetString()!;
+
+            return _ppmSegmentStringParser.Parse(value);
+        }
+        
+        private PpmSegmentsData DeserializeNonNullableIPpmSegmentsValidate_PpmSegmentsValidate_Segments(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            string typename = obj.Value.GetProperty("__typename").GetString()!;
+
+            if (typename?.Equals("PpmSegments", StringComparison.Ordinal) ?? false)
+            {
+                return new PpmSegmentsData(
+                    typename,
+                    // project
+                    DeserializeNonNullableString(obj.GetPropertyOrNull("project")),
+                    // task
+                    DeserializeNonNullableString(obj.GetPropertyOrNull("task")),
+                    // organization
+                    DeserializeNonNullableString(obj.GetPropertyOrNull("organization")),
+                    // expenditureType
+                    DeserializeNonNullableString(obj.GetPropertyOrNull("expenditureType")),
+                    // award
+                    DeserializeString(obj.GetPropertyOrNull("award")),
+                    // fundingSource
+                    DeserializeString(obj.GetPropertyOrNull("fundingSource")));
+            }
+
+            throw new NotSupportedException();
+        }
+    }
+}
