@@ -22,13 +22,13 @@ namespace ZensaZo.State
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class FundParentsBuilder
-        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IFundParentsResult>
+        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IFundParentsResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
 
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IFundParentsResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IFundParentsResult> _resultDataFactory;
 
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, string> _erpFundCodeParser;
@@ -62,7 +62,7 @@ namespace ZensaZo.State
         public FundParentsBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IFundParentsResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IFundParentsResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
@@ -100,10 +100,10 @@ namespace ZensaZo.State
         /// <returns>
         /// Returns a new operation result.
         /// </returns>
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IFundParentsResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IFundParentsResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IFundParentsResult Data, global::ZensaZo.State.FundParentsResultInfo ResultInfo)? data = default;
+            (global::ZensaZo.IFundParentsResult Data, global::ZensaZo.State.FundParentsResultInfo ResultInfo)? data = default;
             IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -160,14 +160,14 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IFundParentsResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IFundParentsResult>(
                 data?.Data,
                 data?.ResultInfo,
                 _resultDataFactory,
                 errors);
         }
 
-        private (global::ZensaZo.State.IFundParentsResult Data, global::ZensaZo.State.FundParentsResultInfo ResultInfo) BuildData(global::System.Text.Json.JsonElement obj)
+        private (global::ZensaZo.IFundParentsResult Data, global::ZensaZo.State.FundParentsResultInfo ResultInfo) BuildData(global::System.Text.Json.JsonElement obj)
         {
             global::StrawberryShake.EntityId? erpFund_0 = default;
             var updated = new global::System.Collections.Generic.HashSet<StrawberryShake.EntityId>();
@@ -278,7 +278,8 @@ namespace ZensaZo.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            return _longParser.Parse(obj.Value.GetInt64());
+            // the API may answer ids as text; those keep the default
+            return obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Number ? _longParser.Parse(obj.Value.GetInt64()) : default;
         }
 
         private int? DeserializeInt32(global::System.Text.Json.JsonElement? obj)

@@ -11,13 +11,13 @@ namespace ZensaZo.State
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity> _erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity> _erpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity> _erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity> _erpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper;
 
         public ErpEntitySearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity> erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity> erpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity> erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntitySearch_Data_ErpEntity> erpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper)
         {
             _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
             _erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper = erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper ?? throw new ArgumentNullException(nameof(erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper));
@@ -54,7 +54,7 @@ namespace ZensaZo.State
             if (entityId.Value.Name.Equals("ErpEntity", StringComparison.Ordinal))
             {
                 return _erpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpEntityEntity>(entityId.Value)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpEntityEntity>(entityId.Value)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }
@@ -63,7 +63,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IErpEntitySearch_ErpEntitySearch MapNonNullableIErpEntitySearch_ErpEntitySearch(
-            global::ZensaZo.ErpEntitySearchResultsData data,
+            global::ZensaZo.State.ErpEntitySearchResultsData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IErpEntitySearch_ErpEntitySearch __retVal = default !;
@@ -111,7 +111,7 @@ namespace ZensaZo.State
             if (entityId.Name.Equals("ErpEntity", StringComparison.Ordinal))
             {
                 return _erpEntitySearch_ErpEntitySearch_Data_ErpEntityFromErpEntityEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpEntityEntity>(entityId)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpEntityEntity>(entityId)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }

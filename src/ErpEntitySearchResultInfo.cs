@@ -13,7 +13,7 @@ namespace ZensaZo.State
 
         public ErpEntitySearchResultInfo(
             global::StrawberryShake.EntityId? erpEntity,
-            global::ZensaZo.ErpEntitySearchResultsData erpEntitySearch,
+            global::ZensaZo.State.ErpEntitySearchResultsData erpEntitySearch,
             IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -24,7 +24,7 @@ namespace ZensaZo.State
         }
 
         public global::StrawberryShake.EntityId? ErpEntity { get; }
-        public global::ZensaZo.ErpEntitySearchResultsData ErpEntitySearch { get; }
+        public global::ZensaZo.State.ErpEntitySearchResultsData ErpEntitySearch { get; }
 
         /// <inheritdoc />
         public IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;

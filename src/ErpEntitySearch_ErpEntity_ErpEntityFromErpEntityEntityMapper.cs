@@ -6,7 +6,7 @@ namespace ZensaZo.State
 {
     [GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class ErpEntitySearch_ErpEntity_ErpEntityFromErpEntityEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpEntityEntity, global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         
@@ -18,7 +18,7 @@ namespace ZensaZo.State
 
         /// <inheritdoc />
         public global::ZensaZo.ErpEntitySearch_ErpEntity_ErpEntity Map(
-            global::ZensaZo.ErpEntityEntity entity,
+            global::ZensaZo.State.ErpEntityEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;

@@ -11,13 +11,13 @@ namespace ZensaZo.State
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment> _erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartment> _erpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment> _erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartment> _erpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
 
         public ErpDepartmentSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment> erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartment> erpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment> erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartment> erpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
         {
             _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
             _erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper = erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper ?? throw new ArgumentNullException(nameof(erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper));
@@ -54,7 +54,7 @@ namespace ZensaZo.State
             if (entityId.Value.Name.Equals("ErpFinancialDepartment", StringComparison.Ordinal))
             {
                 return _erpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpFinancialDepartmentEntity>(entityId.Value)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpFinancialDepartmentEntity>(entityId.Value)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }
@@ -63,7 +63,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IErpDepartmentSearch_ErpFinancialDepartmentSearch MapNonNullableIErpDepartmentSearch_ErpFinancialDepartmentSearch(
-            global::ZensaZo.ErpFinancialDepartmentSearchResultsData data,
+            global::ZensaZo.State.ErpFinancialDepartmentSearchResultsData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IErpDepartmentSearch_ErpFinancialDepartmentSearch __retVal = default !;
@@ -111,7 +111,7 @@ namespace ZensaZo.State
             if (entityId.Name.Equals("ErpFinancialDepartment", StringComparison.Ordinal))
             {
                 return _erpDepartmentSearch_ErpFinancialDepartmentSearch_Data_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpFinancialDepartmentEntity>(entityId)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpFinancialDepartmentEntity>(entityId)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }

@@ -13,7 +13,7 @@ namespace ZensaZo.State
 
         public ErpDepartmentSearchResultInfo(
             global::StrawberryShake.EntityId? erpFinancialDepartment,
-            global::ZensaZo.ErpFinancialDepartmentSearchResultsData erpFinancialDepartmentSearch,
+            global::ZensaZo.State.ErpFinancialDepartmentSearchResultsData erpFinancialDepartmentSearch,
             IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -24,7 +24,7 @@ namespace ZensaZo.State
         }
 
         public global::StrawberryShake.EntityId? ErpFinancialDepartment { get; }
-        public global::ZensaZo.ErpFinancialDepartmentSearchResultsData ErpFinancialDepartmentSearch { get; }
+        public global::ZensaZo.State.ErpFinancialDepartmentSearchResultsData ErpFinancialDepartmentSearch { get; }
 
         /// <inheritdoc />
         public IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;

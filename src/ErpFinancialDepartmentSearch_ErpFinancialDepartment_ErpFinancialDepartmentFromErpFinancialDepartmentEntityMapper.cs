@@ -6,7 +6,7 @@ namespace ZensaZo.State
 {
     [GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         
@@ -18,7 +18,7 @@ namespace ZensaZo.State
 
         /// <inheritdoc />
         public global::ZensaZo.ErpDepartmentSearch_ErpFinancialDepartment_ErpFinancialDepartment Map(
-            global::ZensaZo.ErpFinancialDepartmentEntity entity,
+            global::ZensaZo.State.ErpFinancialDepartmentEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;

@@ -11,13 +11,13 @@ namespace ZensaZo.State
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFund_ErpFund> _erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund> _erpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFund_ErpFund> _erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund> _erpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper;
 
         public ErpFundSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFund_ErpFund> erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund> erpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFund_ErpFund> erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund> erpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper)
         {
             _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
             _erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper = erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper));
@@ -54,7 +54,7 @@ namespace ZensaZo.State
             if (entityId.Value.Name.Equals("ErpFund", StringComparison.Ordinal))
             {
                 return _erpFundSearch_ErpFund_ErpFundFromErpFundEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpFundEntity>(entityId.Value)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity>(entityId.Value)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }
@@ -63,7 +63,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IErpFundSearch_ErpFundSearch MapNonNullableIErpFundSearch_ErpFundSearch(
-            global::ZensaZo.ErpFundSearchResultsData data,
+            global::ZensaZo.State.ErpFundSearchResultsData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IErpFundSearch_ErpFundSearch __retVal = default !;
@@ -111,7 +111,7 @@ namespace ZensaZo.State
             if (entityId.Name.Equals("ErpFund", StringComparison.Ordinal))
             {
                 return _erpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper.Map(
-                    snapshot.GetEntity<global::ZensaZo.ErpFundEntity>(entityId)
+                    snapshot.GetEntity<global::ZensaZo.State.ErpFundEntity>(entityId)
                         ?? throw new global::StrawberryShake.GraphQLClientException()
                     , default(global::StrawberryShake.IEntityStoreSnapshot));
             }

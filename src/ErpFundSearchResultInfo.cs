@@ -13,7 +13,7 @@ namespace ZensaZo.State
 
         public ErpFundSearchResultInfo(
             global::StrawberryShake.EntityId? erpFund,
-            global::ZensaZo.ErpFundSearchResultsData erpFundSearch,
+            global::ZensaZo.State.ErpFundSearchResultsData erpFundSearch,
             IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -24,7 +24,7 @@ namespace ZensaZo.State
         }
 
         public global::StrawberryShake.EntityId? ErpFund { get; }
-        public global::ZensaZo.ErpFundSearchResultsData ErpFundSearch { get; }
+        public global::ZensaZo.State.ErpFundSearchResultsData ErpFundSearch { get; }
 
         /// <inheritdoc />
         public IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;

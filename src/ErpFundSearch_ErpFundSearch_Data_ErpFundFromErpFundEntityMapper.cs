@@ -6,7 +6,7 @@ namespace ZensaZo.State
 {
     [GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class ErpFundSearch_ErpFundSearch_Data_ErpFundFromErpFundEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         
@@ -18,7 +18,7 @@ namespace ZensaZo.State
 
         /// <inheritdoc />
         public global::ZensaZo.ErpFundSearch_ErpFundSearch_Data_ErpFund Map(
-            global::ZensaZo.ErpFundEntity entity,
+            global::ZensaZo.State.ErpFundEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;

@@ -12,11 +12,11 @@ using StrawberryShake.Serialization;
 namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpInstitutionLocationSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IErpInstitutionLocationSearchResult>
+    public class ErpInstitutionLocationSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IErpInstitutionLocationSearchResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpInstitutionLocationSearchResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpInstitutionLocationSearchResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String?, global::System.String?> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _positiveIntParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _nonNegativeIntParser;
@@ -30,7 +30,7 @@ namespace ZensaZo.State
         public ErpInstitutionLocationSearchBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpInstitutionLocationSearchResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpInstitutionLocationSearchResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -47,10 +47,10 @@ namespace ZensaZo.State
             _erpCountryCodeParser = serializerResolver.GetLeafValueParser<global::System.String?, global::System.String?>("ErpCountryCode") ?? throw new global::System.ArgumentException("No serializer for type `ErpCountryCode` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IErpInstitutionLocationSearchResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IErpInstitutionLocationSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IErpInstitutionLocationSearchResult, global::ZensaZo.State.ErpInstitutionLocationSearchResultInfo)? data = null;
+            (global::ZensaZo.IErpInstitutionLocationSearchResult, global::ZensaZo.State.ErpInstitutionLocationSearchResultInfo)? data = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -106,7 +106,7 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IErpInstitutionLocationSearchResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IErpInstitutionLocationSearchResult>(
                 data?.Item1,
                 data?.Item2,
                 _resultDataFactory,
@@ -115,7 +115,7 @@ namespace ZensaZo.State
                 contextData: null);
         }
 
-        private (global::ZensaZo.State.IErpInstitutionLocationSearchResult, global::ZensaZo.State.ErpInstitutionLocationSearchResultInfo) BuildData(
+        private (global::ZensaZo.IErpInstitutionLocationSearchResult, global::ZensaZo.State.ErpInstitutionLocationSearchResultInfo) BuildData(
             global::System.Text.Json.JsonElement obj)
         {
             var updatedEntities = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();

@@ -6,18 +6,18 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper;
 
         public FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity, global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFund> fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new System.ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
@@ -25,7 +25,7 @@ namespace ZensaZo.State
             _fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper ?? throw new System.ArgumentNullException(nameof(fundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFundFromErpFundEntityMapper));
         }
 
-        public global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund Map(
+        public global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund Map(
             global::ZensaZo.State.ErpFundEntity entity,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
@@ -34,7 +34,7 @@ namespace ZensaZo.State
                 snapshot = _entityStore.CurrentSnapshot;
             }
 
-            return new global::ZensaZo.State.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund(
+            return new global::ZensaZo.FundParents_ErpFund_Parent_Parent_Parent_Parent_ErpFund(
                 entity.Code,
                 entity.Name,
                 entity.HierarchyDepth,
@@ -43,7 +43,7 @@ namespace ZensaZo.State
                     snapshot));
         }
 
-        private global::ZensaZo.State.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent(
+        private global::ZensaZo.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -63,7 +63,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.State.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent(
+        private global::ZensaZo.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
@@ -83,7 +83,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.State.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent(
+        private global::ZensaZo.IFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent? MapIFundParents_ErpFund_Parent_Parent_Parent_Parent_Parent_Parent_Parent(
             global::StrawberryShake.EntityId? entityId,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {

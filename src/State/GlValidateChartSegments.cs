@@ -87,10 +87,9 @@ namespace ZensaZo.State
                         new global::StrawberryShake.ClientError(
                             ex.Message,
                             path: null,
-                            extensions: null,
                             locations: null,
                             exception: ex,
-                            errors: new global::System.Collections.Generic.Dictionary<string, object?>
+                            extensions: new global::System.Collections.Generic.Dictionary<string, object?>
                             {
                                 { "body", response.Body?.RootElement.ToString() },
                             })
@@ -111,10 +110,9 @@ namespace ZensaZo.State
                         new global::StrawberryShake.ClientError(
                             response.Exception.Message,
                             path: null,
-                            extensions: null,
                             locations: null,
                             exception: response.Exception,
-                            errors: new global::System.Collections.Generic.Dictionary<string, object?>
+                            extensions: new global::System.Collections.Generic.Dictionary<string, object?>
                             {
                                 { "body", response.Body?.RootElement.ToString() },
                             })

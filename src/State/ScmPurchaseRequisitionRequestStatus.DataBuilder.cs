@@ -38,9 +38,9 @@ namespace ZensaZo.State
             _booleanParser = serializerResolver.GetLeafValueParser<bool, bool>("Boolean") ?? throw new System.ArgumentException("No serializer for type `Boolean` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IScmPurchaseRequisitionRequestStatusResult> Build(global::StrawberryShake.Response<JsonDocument> response)
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IScmPurchaseRequisitionRequestStatusResult> Build(global::StrawberryShake.Response<JsonDocument> response)
         {
-            (global::ZensaZo.State.IScmPurchaseRequisitionRequestStatusResult Data, global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusResultInfo Info)? data = null;
+            (global::ZensaZo.IScmPurchaseRequisitionRequestStatusResult Data, global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusResultInfo Info)? data = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -97,7 +97,7 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IScmPurchaseRequisitionRequestStatusResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IScmPurchaseRequisitionRequestStatusResult>(
                 data?.Data,
                 data?.Info,
                 _resultDataFactory,
@@ -106,7 +106,7 @@ namespace ZensaZo.State
                 contextData: null);
         }
 
-        private (global::ZensaZo.State.IScmPurchaseRequisitionRequestStatusResult, global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusResultInfo) BuildData(JsonElement obj)
+        private (global::ZensaZo.IScmPurchaseRequisitionRequestStatusResult, global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusResultInfo) BuildData(JsonElement obj)
         {
             var entityStoreUpdater = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null!;

@@ -13,9 +13,9 @@ namespace ZensaZo.State
     public class ScmPurchasingCategoryByCodeResultFactory : StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ScmPurchasingCategoryByCodeResult>, StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory> _scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory> _scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper;
 
-        public ScmPurchasingCategoryByCodeResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory> scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper)
+        public ScmPurchasingCategoryByCodeResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory> scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper = scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper ?? throw new System.ArgumentNullException(nameof(scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper));
@@ -49,7 +49,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("ScmPurchasingCategory", System.StringComparison.Ordinal))
             {
-                return _scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.ScmPurchasingCategoryEntity>(entityId.Value) ?? throw new StrawberryShake.GraphQLClientException());
+                return _scmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ScmPurchasingCategoryEntity>(entityId.Value) ?? throw new StrawberryShake.GraphQLClientException());
             }
 
             else

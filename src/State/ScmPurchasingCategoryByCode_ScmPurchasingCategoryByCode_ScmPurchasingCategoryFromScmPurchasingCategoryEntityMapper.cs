@@ -7,7 +7,7 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public class ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper : StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory>
+    public class ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper : StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -16,7 +16,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory Map(global::ZensaZo.ScmPurchasingCategoryEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default)
+        public global::ZensaZo.ScmPurchasingCategoryByCode_ScmPurchasingCategoryByCode_ScmPurchasingCategory Map(global::ZensaZo.State.ScmPurchasingCategoryEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default)
         {
             if (snapshot is null)
             {

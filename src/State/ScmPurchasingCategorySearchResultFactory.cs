@@ -13,9 +13,9 @@ namespace ZensaZo.State
     public class ScmPurchasingCategorySearchResultFactory : StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ScmPurchasingCategorySearchResult>, StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory> _scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory> _scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper;
 
-        public ScmPurchasingCategorySearchResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory> scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper)
+        public ScmPurchasingCategorySearchResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory> scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper = scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper ?? throw new System.ArgumentNullException(nameof(scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper));
@@ -40,7 +40,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException($"{nameof(global::ZensaZo.State.ScmPurchasingCategorySearchResultInfo)} expected.");
         }
 
-        private global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch MapNonNullableIScmPurchasingCategorySearch_ScmPurchasingCategorySearch(global::ZensaZo.ScmPurchasingCategorySearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch MapNonNullableIScmPurchasingCategorySearch_ScmPurchasingCategorySearch(global::ZensaZo.State.ScmPurchasingCategorySearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch entity = null;
             if (data.__typename.Equals("ScmPurchasingCategorySearchResults", System.StringComparison.Ordinal))
@@ -57,7 +57,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Metadata MapNonNullableIScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Metadata(global::ZensaZo.SearchResultMetadataData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Metadata MapNonNullableIScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Metadata(global::ZensaZo.State.SearchResultMetadataData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Metadata entity = null;
             if (data.__typename.Equals("SearchResultMetadata", System.StringComparison.Ordinal))
@@ -103,7 +103,7 @@ namespace ZensaZo.State
         {
             if (entityId.Name.Equals("ScmPurchasingCategory", System.StringComparison.Ordinal))
             {
-                return _scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.ScmPurchasingCategoryEntity>(entityId) ?? throw new StrawberryShake.GraphQLClientException());
+                return _scmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.ScmPurchasingCategoryEntity>(entityId) ?? throw new StrawberryShake.GraphQLClientException());
             }
 
             else

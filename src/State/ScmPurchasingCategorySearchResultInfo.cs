@@ -15,14 +15,14 @@ namespace ZensaZo.State
         private readonly System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> _entityIds;
         private readonly ulong _version;
 
-        public ScmPurchasingCategorySearchResultInfo(global::ZensaZo.ScmPurchasingCategorySearchResultsData scmPurchasingCategorySearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
+        public ScmPurchasingCategorySearchResultInfo(global::ZensaZo.State.ScmPurchasingCategorySearchResultsData scmPurchasingCategorySearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
         {
             ScmPurchasingCategorySearch = scmPurchasingCategorySearch;
             _entityIds = entityIds ?? throw new System.ArgumentNullException(nameof(entityIds));
             _version = version;
         }
 
-        public global::ZensaZo.ScmPurchasingCategorySearchResultsData ScmPurchasingCategorySearch { get; }
+        public global::ZensaZo.State.ScmPurchasingCategorySearchResultsData ScmPurchasingCategorySearch { get; }
 
         public System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> EntityIds { get => _entityIds; }
 

@@ -7,7 +7,7 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public class ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper : StrawberryShake.IEntityMapper<global::ZensaZo.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory>
+    public class ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategoryFromScmPurchasingCategoryEntityMapper : StrawberryShake.IEntityMapper<global::ZensaZo.State.ScmPurchasingCategoryEntity, global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -16,7 +16,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory Map(global::ZensaZo.ScmPurchasingCategoryEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default)
+        public global::ZensaZo.ScmPurchasingCategorySearch_ScmPurchasingCategorySearch_Data_ScmPurchasingCategory Map(global::ZensaZo.State.ScmPurchasingCategoryEntity entity, global::StrawberryShake.IEntityStoreSnapshot snapshot = default)
         {
             if (snapshot is null)
             {

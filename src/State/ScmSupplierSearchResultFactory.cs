@@ -38,7 +38,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException($"{nameof(global::ZensaZo.State.ScmSupplierSearchResultInfo)} expected.");
         }
 
-        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch MapNonNullableIScmSupplierSearch_ScmSupplierSearch(global::ZensaZo.ScmSupplierSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch MapNonNullableIScmSupplierSearch_ScmSupplierSearch(global::ZensaZo.State.ScmSupplierSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch entity = null;
             if (data.__typename.Equals("ScmSupplierSearchResults", System.StringComparison.Ordinal))
@@ -55,7 +55,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data> MapNonNullableIScmSupplierSearch_ScmSupplierSearch_DataNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.ScmSupplierData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data> MapNonNullableIScmSupplierSearch_ScmSupplierSearch_DataNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.ScmSupplierData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -71,7 +71,7 @@ namespace ZensaZo.State
             return l;
         }
 
-        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data(global::ZensaZo.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data(global::ZensaZo.State.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data entity = null;
             if (data.__typename.Equals("ScmSupplier", System.StringComparison.Ordinal))
@@ -88,7 +88,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites> MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data_SitesNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.ScmSupplierSiteData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites> MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data_SitesNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.ScmSupplierSiteData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -104,7 +104,7 @@ namespace ZensaZo.State
             return l;
         }
 
-        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data_Sites(global::ZensaZo.ScmSupplierSiteData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites MapNonNullableIScmSupplierSearch_ScmSupplierSearch_Data_Sites(global::ZensaZo.State.ScmSupplierSiteData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites entity = null;
             if (data.__typename.Equals("ScmSupplierSite", System.StringComparison.Ordinal))
@@ -121,7 +121,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites_Location MapIScmSupplierSearch_ScmSupplierSearch_Data_Sites_Location(global::ZensaZo.ErpLocationData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IScmSupplierSearch_ScmSupplierSearch_Data_Sites_Location MapIScmSupplierSearch_ScmSupplierSearch_Data_Sites_Location(global::ZensaZo.State.ErpLocationData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {

@@ -15,14 +15,14 @@ namespace ZensaZo.State
         private readonly System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> _entityIds;
         private readonly ulong _version;
 
-        public ScmSupplierSearchResultInfo(global::ZensaZo.ScmSupplierSearchResultsData scmSupplierSearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
+        public ScmSupplierSearchResultInfo(global::ZensaZo.State.ScmSupplierSearchResultsData scmSupplierSearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
         {
             ScmSupplierSearch = scmSupplierSearch;
             _entityIds = entityIds ?? throw new System.ArgumentNullException(nameof(entityIds));
             _version = version;
         }
 
-        public global::ZensaZo.ScmSupplierSearchResultsData ScmSupplierSearch { get; }
+        public global::ZensaZo.State.ScmSupplierSearchResultsData ScmSupplierSearch { get; }
 
         public System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> EntityIds { get => _entityIds; }
 

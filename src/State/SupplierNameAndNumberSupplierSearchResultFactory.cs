@@ -38,7 +38,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException($"{nameof(global::ZensaZo.State.SupplierNameAndNumberSupplierSearchResultInfo)} expected.");
         }
 
-        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierByNumber MapISupplierNameAndNumberSupplierSearch_ScmSupplierByNumber(global::ZensaZo.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierByNumber MapISupplierNameAndNumberSupplierSearch_ScmSupplierByNumber(global::ZensaZo.State.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {
@@ -61,7 +61,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch(global::ZensaZo.ScmSupplierSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch(global::ZensaZo.State.ScmSupplierSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch entity = null;
             if (data.__typename.Equals("ScmSupplierSearchResults", System.StringComparison.Ordinal))
@@ -78,7 +78,7 @@ namespace ZensaZo.State
             return entity;
         }
 
-        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data> MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_DataNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.ScmSupplierData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private System.Collections.Generic.IReadOnlyList<global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data> MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_DataNonNullableArray(System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.ScmSupplierData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -94,7 +94,7 @@ namespace ZensaZo.State
             return l;
         }
 
-        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data(global::ZensaZo.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data MapNonNullableISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data(global::ZensaZo.State.ScmSupplierData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.ISupplierNameAndNumberSupplierSearch_ScmSupplierSearch_Data entity = null;
             if (data.__typename.Equals("ScmSupplier", System.StringComparison.Ordinal))

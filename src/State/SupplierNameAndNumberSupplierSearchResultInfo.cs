@@ -15,7 +15,7 @@ namespace ZensaZo.State
         private readonly System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> _entityIds;
         private readonly ulong _version;
 
-        public SupplierNameAndNumberSupplierSearchResultInfo(global::ZensaZo.ScmSupplierData scmSupplierByNumber, global::ZensaZo.ScmSupplierSearchResultsData scmSupplierSearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
+        public SupplierNameAndNumberSupplierSearchResultInfo(global::ZensaZo.State.ScmSupplierData scmSupplierByNumber, global::ZensaZo.State.ScmSupplierSearchResultsData scmSupplierSearch, System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> entityIds, ulong version)
         {
             ScmSupplierByNumber = scmSupplierByNumber;
             ScmSupplierSearch = scmSupplierSearch;
@@ -23,9 +23,9 @@ namespace ZensaZo.State
             _version = version;
         }
 
-        public global::ZensaZo.ScmSupplierData ScmSupplierByNumber { get; }
+        public global::ZensaZo.State.ScmSupplierData ScmSupplierByNumber { get; }
 
-        public global::ZensaZo.ScmSupplierSearchResultsData ScmSupplierSearch { get; }
+        public global::ZensaZo.State.ScmSupplierSearchResultsData ScmSupplierSearch { get; }
 
         public System.Collections.Generic.IReadOnlyCollection<StrawberryShake.EntityId> EntityIds { get => _entityIds; }
 

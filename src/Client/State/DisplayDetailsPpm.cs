@@ -237,12 +237,12 @@ namespace ZensaZo.State
                 snapshot = session.CurrentSnapshot;
             });
             var data = new DisplayDetailsPpmResultInfo(
-                        ppmProjectByNumberId: ppmProjectByNumberId,
+                        ppmProjectByNumber: ppmProjectByNumberId,
                         ppmSegmentStringValidate: DeserializeNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate(
                             obj.GetPropertyOrNull("ppmSegmentStringValidate")),
-                        ppmTaskByProjectNumberAndTaskNumberId: ppmTaskByProjectNumberAndTaskNumberId,
-                        ppmExpenditureTypeByCodeId: ppmExpenditureTypeByCodeId,
-                        ppmOrganizationId: ppmOrganizationId,
+                        ppmTaskByProjectNumberAndTaskNumber: ppmTaskByProjectNumberAndTaskNumberId,
+                        ppmExpenditureTypeByCode: ppmExpenditureTypeByCodeId,
+                        ppmOrganization: ppmOrganizationId,
                         entityIds: entityIds,
                         version: snapshot.Version);
             return (
@@ -411,7 +411,7 @@ namespace ZensaZo.State
             if (typeName?.Equals("PpmSegmentsValidateOutput", System.StringComparison.Ordinal) == true)
             {
                 return new PpmSegmentsValidateOutputData(
-                    typeName: typeName,
+                    __typename: typeName,
                     validationResponse: DeserializeNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse(
                         obj.GetPropertyOrNull("validationResponse")),
                     segments: DeserializeNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_Segments(
@@ -437,7 +437,7 @@ namespace ZensaZo.State
             if (typeName?.Equals("ValidationResponse", System.StringComparison.Ordinal) == true)
             {
                 return new ValidationResponseData(
-                    typeName: typeName,
+                    __typename: typeName,
                     valid: DeserializeNonNullableBoolean(
                         obj.GetPropertyOrNull("valid")) ,
                     errorMessages: DeserializeStringNonNullableArray(
@@ -478,7 +478,7 @@ namespace ZensaZo.State
             if (typeName?.Equals("PpmSegments", System.StringComparison.Ordinal) == true)
             {
                 return new PpmSegmentsData(
-                    typeName: typeName,
+                    __typename: typeName,
                     project: DeserializeNonNullableString(
                         obj.GetPropertyOrNull("project")) ,
                     task: DeserializeNonNullableString(
@@ -525,7 +525,7 @@ namespace ZensaZo.State
             if (typeName?.Equals("SegmentWarning", System.StringComparison.Ordinal) == true)
             {
                 return new SegmentWarningData(
-                    typeName: typeName,
+                    __typename: typeName,
                     segmentName: DeserializeNonNullableString(
                         obj.GetPropertyOrNull("segmentName")) ,
                     warning: DeserializeNonNullableString(

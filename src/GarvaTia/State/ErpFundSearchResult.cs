@@ -86,7 +86,7 @@ namespace ZensaZo.State
                 {
                     errors = new[]
                     {
-                        new ClientError(ex.Message, exception: ex, extensionData: new Dictionary<string, object> { { "body", response.Body?.RootElement.ToString() } })
+                        new ClientError(ex.Message, exception: ex, extensions: new Dictionary<string, object> { { "body", response.Body?.RootElement.ToString() } })
                     };
                 }
             }
@@ -101,7 +101,7 @@ namespace ZensaZo.State
                 {
                     errors = new[]
                     {
-                        new ClientError(response.Exception.Message, exception: response.Exception, extensionData: new Dictionary<string, object> { { "body", response.Body?.RootElement.ToString() } })
+                        new ClientError(response.Exception.Message, exception: response.Exception, extensions: new Dictionary<string, object> { { "body", response.Body?.RootElement.ToString() } })
                     };
                 }
             }

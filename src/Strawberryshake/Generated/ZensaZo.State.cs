@@ -93,7 +93,7 @@ namespace ZensaZo.State
             var resultInfo = new GlJournalRequestStatusResultInfo
             (
                 glJournalRequestStatus: DeserializeIGlJournalRequestStatus_GlJournalRequestStatus(obj.GetPropertyOrNull("glJournalRequestStatus")),
-                updatedEntities: updatedEntities,
+                entityIds: updatedEntities,
                 version: snapshot.Version);
         
             return (_resultDataFactory.Create(resultInfo), resultInfo);

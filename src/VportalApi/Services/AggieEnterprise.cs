@@ -3,269 +3,277 @@
 namespace Microsoft.Extensions.DependencyInjection
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public static partial class AggieEnterpriseClientServiceCollectionExtensions
+    public static partial class GarvaTiaClientServiceCollectionExtensions
     {
-        public static global::StrawberryShake.IClientBuilder<global::ZensaZo.State.AggieEnterpriseClientStoreAccessor> AddAggieEnterpriseClient(
+        public static global::StrawberryShake.IClientBuilder<global::ZensaZo.State.GarvaTiaClientStoreAccessor> AddGarvaTiaClient(
             this global::Microsoft.Extensions.DependencyInjection.IServiceCollection services,
             global::StrawberryShake.ExecutionStrategy strategy = global::StrawberryShake.ExecutionStrategy.NetworkOnly)
         {
             var builder = new global::Microsoft.Extensions.DependencyInjection.ServiceCollection();
 
-            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(services, sp => {
+            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(services, sp => {
                 ConfigureClientDefault(sp, builder, strategy);
 
-                return new global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider(
+                return new global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider(
                     global::Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(builder));
             });
 
-            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.State.AggieEnterpriseClientStoreAccessor>(services, sp =>
+            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.State.GarvaTiaClientStoreAccessor>(services, sp =>
             {
-                return new global::ZensaZo.State.AggieEnterpriseClientStoreAccessor(
-                global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IOperationStore>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IEntityStore>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IEntityIdSerializer>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::System.Collections.Generic.IEnumerable<global::StrawberryShake.IOperationRequestFactory>>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::System.Collections.Generic.IEnumerable<global::StrawberryShake.IOperationResultDataFactory>>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp)));
+                return new global::ZensaZo.State.GarvaTiaClientStoreAccessor(
+                global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IOperationStore>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IEntityStore>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::StrawberryShake.IEntityIdSerializer>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::System.Collections.Generic.IEnumerable<global::StrawberryShake.IOperationRequestFactory>>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp)), global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::System.Collections.Generic.IEnumerable<global::StrawberryShake.IOperationResultDataFactory>>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp)));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.DisplayDetailsGlQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DisplayDetailsGlQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DisplayDetailsGlQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.DisplayDetailsPpmQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DisplayDetailsPpmQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DisplayDetailsPpmQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.GlJournalRequestMutation>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlJournalRequestMutation>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlJournalRequestMutation>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.GlJournalRequestStatusQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlJournalRequestStatusQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlJournalRequestStatusQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.CoaDetailsQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.CoaDetailsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.CoaDetailsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.KfsConvertAccountQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.KfsConvertAccountQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.KfsConvertAccountQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.DeptParentsQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DeptParentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.DeptParentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.FundParentsQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.FundParentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.FundParentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpAccountRollupQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpAccountRollupQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpAccountRollupQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmSegmentStringValidateQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentStringValidateQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentStringValidateQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmSegmentsValidateQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentsValidateQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentsValidateQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmTaskByProjectNumberAndTaskNumberQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmTaskByProjectNumberAndTaskNumberQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmTaskByProjectNumberAndTaskNumberQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpInstitutionLocationByCodeQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpInstitutionLocationByCodeQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpInstitutionLocationByCodeQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpInstitutionLocationSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpInstitutionLocationSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpInstitutionLocationSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpUnitOfMeasureSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUnitOfMeasureSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUnitOfMeasureSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpUserByUserIdQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUserByUserIdQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUserByUserIdQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpUserSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUserSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpUserSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmPurchaseRequisitionCreateMutation>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionCreateMutation>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionCreateMutation>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmPurchaseRequisitionRequestErrorsQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionRequestErrorsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionRequestErrorsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmPurchaseRequisitionRequestStatusQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionRequestStatusQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchaseRequisitionRequestStatusQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmPurchasingCategoryByCodeQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchasingCategoryByCodeQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchasingCategoryByCodeQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmPurchasingCategorySearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchasingCategorySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmPurchasingCategorySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ScmSupplierSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmSupplierSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ScmSupplierSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.SupplierNameAndNumberSupplierSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.SupplierNameAndNumberSupplierSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.SupplierNameAndNumberSupplierSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpAccountSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpAccountSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpAccountSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpActivitySearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpActivitySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpActivitySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpDepartmentApproversQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpDepartmentApproversQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpDepartmentApproversQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpDepartmentSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpDepartmentSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpDepartmentSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpEntitySearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpEntitySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpEntitySearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpFundSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpFundSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpFundSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpProgramSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpProgramSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpProgramSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpProjectSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpProjectSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpProjectSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.ErpPurposeSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpPurposeSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.ErpPurposeSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmAwardQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmAwardQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmAwardQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmAwardSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmAwardSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmAwardSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmExpenditureTypeSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmExpenditureTypeSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmExpenditureTypeSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmFundingSourceSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmFundingSourceSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmFundingSourceSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmOrganizationSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmOrganizationSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmOrganizationSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmProjectManagerQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectManagerQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectManagerQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmProjectSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmProjectWithTasksQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectWithTasksQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmProjectWithTasksQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmSegmentsToNamesQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentsToNamesQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmSegmentsToNamesQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.PpmTaskSearchQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmTaskSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.PpmTaskSearchQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.GlValidateChartSegmentsQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlValidateChartSegmentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlValidateChartSegmentsQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
             global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.GlValidateChartstringQuery>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlValidateChartstringQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GlValidateChartstringQuery>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
-            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.AggieEnterpriseClient>(services, sp =>
+            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.GarvaTiaClient>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.AggieEnterpriseClient>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.GarvaTiaClient>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
-            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.IAggieEnterpriseClient>(services, sp =>
+            global::Microsoft.Extensions.DependencyInjection.ServiceCollectionServiceExtensions.AddSingleton<global::ZensaZo.IGarvaTiaClient>(services, sp =>
             {
-                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.IAggieEnterpriseClient>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.AggieEnterpriseClientServiceCollectionExtensions.ClientServiceProvider>(sp));
+                return global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::ZensaZo.IGarvaTiaClient>(global::Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<global::Microsoft.Extensions.DependencyInjection.GarvaTiaClientServiceCollectionExtensions.ClientServiceProvider>(sp));
             });
 
-            return new global::StrawberryShake.ClientBuilder<global::ZensaZo.State.AggieEnterpriseClientStoreAccessor>("AggieEnterpriseClient", services, builder);
+            return new global::StrawberryShake.ClientBuilder<global::ZensaZo.State.GarvaTiaClientStoreAccessor>("GarvaTiaClient", services, builder);
         }
+
+        /// <summary>
+        /// The client's former name: the same client as <see cref="AddGarvaTiaClient"/>.
+        /// </summary>
+        public static global::StrawberryShake.IClientBuilder<global::ZensaZo.State.GarvaTiaClientStoreAccessor> AddAggieEnterpriseClient(
+            this global::Microsoft.Extensions.DependencyInjection.IServiceCollection services,
+            global::StrawberryShake.ExecutionStrategy strategy = global::StrawberryShake.ExecutionStrategy.NetworkOnly)
+            => AddGarvaTiaClient(services, strategy);
 
         #region ClientServiceProvider
         /// <summary>
         /// A service provider that holds service
-        /// descriptors thats are specific to <c>AggieEnterpriseClient</c>.
+        /// descriptors thats are specific to <c>GarvaTiaClient</c>.
         /// </summary>
         public sealed class ClientServiceProvider : global::System.IServiceProvider, global::System.IAsyncDisposable, global::System.IDisposable
         {

@@ -3,7 +3,6 @@ using StrawberryShake.Json;
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
-using StrawberryShake.Json.Serialization;
 using StrawberryShake.Serialization;
 
 namespace ZensaZo.State

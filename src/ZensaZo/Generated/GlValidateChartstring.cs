@@ -598,7 +598,7 @@ namespace ZensaZo.State
             global::System.Guid? requestId = default,
             global::System.String? consumerId = default,
             global::System.DateTimeOffset? requestDateTime = default,
-            global::ZensaZo.State.RequestStatus? requestStatus = default,
+            global::ZensaZo.RequestStatus? requestStatus = default,
             global::System.String? operationName = default,
             global::System.String? statusRequestPayload = default,
             global::System.DateTimeOffset? lastStatusDateTime = default,
@@ -635,7 +635,7 @@ namespace ZensaZo.State
 
         public global::System.DateTimeOffset? RequestDateTime { get; }
 
-        public global::ZensaZo.State.RequestStatus? RequestStatus { get; }
+        public global::ZensaZo.RequestStatus? RequestStatus { get; }
 
         public global::System.String? OperationName { get; }
 

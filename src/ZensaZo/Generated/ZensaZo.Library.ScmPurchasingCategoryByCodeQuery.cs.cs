@@ -4,7 +4,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using StrawberryShake;
-using StrawberryShake.Http;
 using ZensaZo;
 
 namespace ZensaZo

@@ -2,7 +2,6 @@
 
 using System;
 using StrawberryShake;
-using StrawberryShake.Http;
 using ZensaZo;
 
 namespace ZensaZo

@@ -8,7 +8,7 @@ using StrawberryShake.Serialization;
 using StrawberryShake.Transport;
 using StrawberryShake.Transport.Http;
 using T = System.Collections.Generic.KeyValuePair<string, object?>;
-using R = StrawberryShake.IInputValueFormatter;
+using R = StrawberryShake.Serialization.IInputValueFormatter;
 using D = System.Text.Json.JsonDocument;
 
 namespace ZensaZo
@@ -886,6 +886,7 @@ namespace ZensaZo
     [GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class RequestStatusSerializer
         : global::StrawberryShake.Serialization.ILeafValueParser<string,global::ZensaZo.RequestStatus>
+        , global::StrawberryShake.Serialization.IInputValueFormatter
     {
         /// <summary>
         /// Gets the name of the GraphQL type this serializer handles.
@@ -938,6 +939,7 @@ namespace ZensaZo
     [GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class ErpCoaHierarchyLevelSerializer
         : global::StrawberryShake.Serialization.ILeafValueParser<string,global::ZensaZo.ErpCoaHierarchyLevel>
+        , global::StrawberryShake.Serialization.IInputValueFormatter
     {
         /// <summary>
         /// Gets the name of the GraphQL type this serializer handles.

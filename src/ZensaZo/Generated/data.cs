@@ -13,21 +13,21 @@ namespace ZensaZo.State
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject> _ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask> _ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization> _ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType> _ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward> _ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource> _ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject> _ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask> _ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization> _ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType> _ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward> _ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource> _ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper;
 
         public PpmSegmentsToNamesResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject> ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask> ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization> ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType> ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward> ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource> ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject> ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask> ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization> ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType> ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward> ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource> ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper = ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper ?? throw new global::System.ArgumentNullException(nameof(ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper));
@@ -71,7 +71,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmProject", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmProjectEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmProjectEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -86,7 +86,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmTask", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmTaskEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmTaskEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -101,7 +101,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmOrganization", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmOrganizationEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmOrganizationEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -116,7 +116,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmExpenditureType", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmExpenditureTypeEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmExpenditureTypeEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -131,7 +131,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmAward", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmAwardEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmAwardEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -146,7 +146,7 @@ namespace ZensaZo.State
 
             if (entityId.Value.Name.Equals("PpmFundingSource", global::System.StringComparison.Ordinal))
             {
-                return _ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmFundingSourceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmFundingSourceEntity>(entityId.Value) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -223,7 +223,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmProjectByNumber_PpmProjectFromPpmProjectEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmProjectEntity, global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -233,7 +233,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject Map(global::ZensaZo.PpmProjectEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmProjectByNumber_PpmProject Map(global::ZensaZo.State.PpmProjectEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -253,7 +253,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTaskFromPpmTaskEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -263,7 +263,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask Map(global::ZensaZo.PpmTaskEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmTaskByProjectNumberAndTaskNumber_PpmTask Map(global::ZensaZo.State.PpmTaskEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -283,7 +283,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmOrganization_PpmOrganizationFromPpmOrganizationEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmOrganizationEntity, global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -293,7 +293,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization Map(global::ZensaZo.PpmOrganizationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmOrganization_PpmOrganization Map(global::ZensaZo.State.PpmOrganizationEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -313,7 +313,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -323,7 +323,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType Map(global::ZensaZo.PpmExpenditureTypeEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmExpenditureTypeByCode_PpmExpenditureType Map(global::ZensaZo.State.PpmExpenditureTypeEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -342,7 +342,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -352,7 +352,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward Map(global::ZensaZo.PpmAwardEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmAwardByNumber_PpmAward Map(global::ZensaZo.State.PpmAwardEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -372,7 +372,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSourceFromPpmFundingSourceEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmFundingSourceEntity, global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -382,7 +382,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource Map(global::ZensaZo.PpmFundingSourceEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmSegmentsToNames_PpmFundingSourceByNumber_PpmFundingSource Map(global::ZensaZo.State.PpmFundingSourceEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {
@@ -406,11 +406,11 @@ namespace ZensaZo.State
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask> _ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask> _ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper;
 
         public PpmTaskSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask> ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask> ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper = ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper ?? throw new global::System.ArgumentNullException(nameof(ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper));
@@ -435,7 +435,7 @@ namespace ZensaZo.State
                 MapNonNullableIPpmTaskSearch_PpmTaskSearch(s.PpmTaskSearch, snapshot));
         }
 
-        private global::ZensaZo.IPpmTaskSearch_PpmTaskSearch MapNonNullableIPpmTaskSearch_PpmTaskSearch(global::ZensaZo.PpmTaskSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmTaskSearch_PpmTaskSearch MapNonNullableIPpmTaskSearch_PpmTaskSearch(global::ZensaZo.State.PpmTaskSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IPpmTaskSearch_PpmTaskSearch s = null!;
             if (data.__typename.Equals("PpmTaskSearchResults", global::System.StringComparison.Ordinal))
@@ -470,7 +470,7 @@ namespace ZensaZo.State
         {
             if (entityId.Name.Equals("PpmTask", global::System.StringComparison.Ordinal))
             {
-                return _ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.PpmTaskEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException());
+                return _ppmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper.Map(snapshot.GetEntity<global::ZensaZo.State.PpmTaskEntity>(entityId) ?? throw new global::StrawberryShake.GraphQLClientException());
             }
 
             throw new global::System.NotSupportedException();
@@ -491,7 +491,7 @@ namespace ZensaZo.State
         private readonly ulong _version;
 
         public PpmTaskSearchResultInfo(
-            global::ZensaZo.PpmTaskSearchResultsData ppmTaskSearch,
+            global::ZensaZo.State.PpmTaskSearchResultsData ppmTaskSearch,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -500,7 +500,7 @@ namespace ZensaZo.State
             _version = version;
         }
 
-        public global::ZensaZo.PpmTaskSearchResultsData PpmTaskSearch { get; }
+        public global::ZensaZo.State.PpmTaskSearchResultsData PpmTaskSearch { get; }
 
         /// <inheritdoc />
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
@@ -522,7 +522,7 @@ namespace ZensaZo.State
         "StrawberryShake",
         "12.16.0.0")]
     public class PpmTaskSearch_PpmTaskSearch_Data_PpmTaskFromPpmTaskEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmTaskEntity, global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -532,7 +532,7 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask Map(global::ZensaZo.PpmTaskEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmTaskSearch_PpmTaskSearch_Data_PpmTask Map(global::ZensaZo.State.PpmTaskEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot is null)
             {

@@ -12,7 +12,6 @@
 
 using System;
 using StrawberryShake;
-using StrawberryShake.Internal;
 
 namespace ZensaZo.State
 {

@@ -56,7 +56,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
         
-        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate(global::ZensaZo.PpmSegmentsValidateOutputData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate(global::ZensaZo.State.PpmSegmentsValidateOutputData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate? result = null;
         
@@ -72,7 +72,7 @@ namespace ZensaZo.State
             return result;
         }
         
-        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse(global::ZensaZo.ValidationResponseData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse(global::ZensaZo.State.ValidationResponseData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_ValidationResponse? result = null;
         
@@ -95,7 +95,7 @@ namespace ZensaZo.State
             return result;
         }
         
-        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Segments MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_Segments(global::ZensaZo.PpmSegmentsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Segments MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_Segments(global::ZensaZo.State.PpmSegmentsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Segments? result = null;
         
@@ -111,7 +111,7 @@ namespace ZensaZo.State
             return result;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Warnings> MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_WarningsArray(global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.SegmentWarningData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Warnings> MapNonNullableIDisplayDetailsPpm_PpmSegmentStringValidate_WarningsArray(global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.SegmentWarningData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -128,7 +128,7 @@ namespace ZensaZo.State
             return _l;
         }
         
-        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Warnings? MapIDisplayDetailsPpm_PpmSegmentStringValidate_Warnings(global::ZensaZo.SegmentWarningData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IDisplayDetailsPpm_PpmSegmentStringValidate_Warnings? MapIDisplayDetailsPpm_PpmSegmentStringValidate_Warnings(global::ZensaZo.State.SegmentWarningData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {

@@ -6,7 +6,7 @@ namespace ZensaZo.State
         private readonly global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> _entityIds;
         private readonly ulong _version;
         
-        public DisplayDetailsPpmResultInfo(global::StrawberryShake.EntityId? ppmProjectByNumber, global::ZensaZo.PpmSegmentsValidateOutputData ppmSegmentStringValidate, global::StrawberryShake.EntityId? ppmTaskByProjectNumberAndTaskNumber, global::StrawberryShake.EntityId? ppmExpenditureTypeByCode, global::StrawberryShake.EntityId? ppmOrganization, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
+        public DisplayDetailsPpmResultInfo(global::StrawberryShake.EntityId? ppmProjectByNumber, global::ZensaZo.State.PpmSegmentsValidateOutputData ppmSegmentStringValidate, global::StrawberryShake.EntityId? ppmTaskByProjectNumberAndTaskNumber, global::StrawberryShake.EntityId? ppmExpenditureTypeByCode, global::StrawberryShake.EntityId? ppmOrganization, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
         {
             this.PpmProjectByNumber = ppmProjectByNumber;
             this.PpmSegmentStringValidate = ppmSegmentStringValidate;
@@ -19,7 +19,7 @@ namespace ZensaZo.State
 
         public global::StrawberryShake.EntityId? PpmProjectByNumber { get; }
         
-        public global::ZensaZo.PpmSegmentsValidateOutputData PpmSegmentStringValidate { get; }
+        public global::ZensaZo.State.PpmSegmentsValidateOutputData PpmSegmentStringValidate { get; }
         
         public global::StrawberryShake.EntityId? PpmTaskByProjectNumberAndTaskNumber { get; }
         

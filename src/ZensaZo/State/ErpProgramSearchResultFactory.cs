@@ -5,17 +5,17 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpProgramSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.ErpProgramSearchResult>
+    public class ErpProgramSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ErpProgramSearchResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.State.ErpProgramSearch_ErpProgram_ErpProgram> _erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.State.ErpProgramSearch_ErpProgramSearch_Data_ErpProgram> _erpProgramSearch_ErpProgramSearch_Data_ErpProgramFromErpProgramEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.ErpProgramSearch_ErpProgram_ErpProgram> _erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.ErpProgramSearch_ErpProgramSearch_Data_ErpProgram> _erpProgramSearch_ErpProgramSearch_Data_ErpProgramFromErpProgramEntityMapper;
 
         public ErpProgramSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.State.ErpProgramSearch_ErpProgram_ErpProgram> erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.State.ErpProgramSearch_ErpProgramSearch_Data_ErpProgram> erpProgramSearch_ErpProgramSearch_Data_ErpProgramFromErpProgramEntityMapper)
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.ErpProgramSearch_ErpProgram_ErpProgram> erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProgramEntity, global::ZensaZo.ErpProgramSearch_ErpProgramSearch_Data_ErpProgram> erpProgramSearch_ErpProgramSearch_Data_ErpProgramFromErpProgramEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper = erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper ?? throw new System.ArgumentNullException(nameof(erpProgramSearch_ErpProgram_ErpProgramFromErpProgramEntityMapper));
@@ -24,7 +24,7 @@ namespace ZensaZo.State
 
         System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(IErpProgramSearchResult);
 
-        public global::ZensaZo.State.ErpProgramSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
+        public global::ZensaZo.ErpProgramSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
             if (snapshot is null)
             {
@@ -33,7 +33,7 @@ namespace ZensaZo.State
 
             if (dataInfo is ErpProgramSearchResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.ErpProgramSearchResult(
+                return new global::ZensaZo.ErpProgramSearchResult(
                     this.MapIErpProgramSearch_ErpProgram(resultInfo.@ErpProgram, snapshot)
                     , this.MapNonNullableIErpProgramSearch_ErpProgramSearch(resultInfo.@ErpProgramSearch, snapshot)
                 );
@@ -42,7 +42,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException("ErpProgramSearchResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IErpProgramSearch_ErpProgram? MapIErpProgramSearch_ErpProgram(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProgramSearch_ErpProgram? MapIErpProgramSearch_ErpProgram(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is not null)
             {
@@ -57,12 +57,12 @@ namespace ZensaZo.State
             return null;
         }
 
-        private global::ZensaZo.State.IErpProgramSearch_ErpProgramSearch MapNonNullableIErpProgramSearch_ErpProgramSearch(global::ZensaZo.State.ErpProgramSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProgramSearch_ErpProgramSearch MapNonNullableIErpProgramSearch_ErpProgramSearch(global::ZensaZo.State.ErpProgramSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.State.IErpProgramSearch_ErpProgramSearch ret0;
+            global::ZensaZo.IErpProgramSearch_ErpProgramSearch ret0;
             if(data.@__typename.Equals("ErpProgramSearchResults", StringComparison.Ordinal))
             {
-                ret0 = new global::ZensaZo.State.ErpProgramSearch_ErpProgramSearch_ErpProgramSearchResults(
+                ret0 = new global::ZensaZo.ErpProgramSearch_ErpProgramSearch_ErpProgramSearchResults(
                     this.MapNonNullableIErpProgramSearch_ErpProgramSearch_DataNonNullableArray(data.@Data ?? throw new System.ArgumentNullException()
                         , snapshot));
             }
@@ -74,14 +74,14 @@ namespace ZensaZo.State
             return ret0;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.IErpProgramSearch_ErpProgramSearch_Data> MapNonNullableIErpProgramSearch_ErpProgramSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpProgramSearch_ErpProgramSearch_Data> MapNonNullableIErpProgramSearch_ErpProgramSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.State.IErpProgramSearch_ErpProgramSearch_Data>();
+            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.IErpProgramSearch_ErpProgramSearch_Data>();
             foreach (var entityId in list)
             {
                 retList_0.Add(this.MapNonNullableIErpProgramSearch_ErpProgramSearch_Data(entityId, snapshot));
@@ -90,7 +90,7 @@ namespace ZensaZo.State
             return retList_0;
         }
 
-        private global::ZensaZo.State.IErpProgramSearch_ErpProgramSearch_Data MapNonNullableIErpProgramSearch_ErpProgramSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProgramSearch_ErpProgramSearch_Data MapNonNullableIErpProgramSearch_ErpProgramSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if(entityId.Name.Equals("ErpProgram", StringComparison.Ordinal))
             {

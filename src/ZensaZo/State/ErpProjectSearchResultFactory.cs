@@ -5,17 +5,17 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpProjectSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.ErpProjectSearchResult>
+    public class ErpProjectSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ErpProjectSearchResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.State.ErpProjectSearch_ErpProject_ErpProject> _erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.State.ErpProjectSearch_ErpProjectSearch_Data_ErpProject> _erpProjectSearch_ErpProjectSearch_Data_ErpProjectFromErpProjectEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.ErpProjectSearch_ErpProject_ErpProject> _erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.ErpProjectSearch_ErpProjectSearch_Data_ErpProject> _erpProjectSearch_ErpProjectSearch_Data_ErpProjectFromErpProjectEntityMapper;
 
         public ErpProjectSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.State.ErpProjectSearch_ErpProject_ErpProject> erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.State.ErpProjectSearch_ErpProjectSearch_Data_ErpProject> erpProjectSearch_ErpProjectSearch_Data_ErpProjectFromErpProjectEntityMapper)
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.ErpProjectSearch_ErpProject_ErpProject> erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpProjectEntity, global::ZensaZo.ErpProjectSearch_ErpProjectSearch_Data_ErpProject> erpProjectSearch_ErpProjectSearch_Data_ErpProjectFromErpProjectEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper = erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper ?? throw new System.ArgumentNullException(nameof(erpProjectSearch_ErpProject_ErpProjectFromErpProjectEntityMapper));
@@ -24,7 +24,7 @@ namespace ZensaZo.State
 
         System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(IErpProjectSearchResult);
 
-        public global::ZensaZo.State.ErpProjectSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
+        public global::ZensaZo.ErpProjectSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
             if (snapshot is null)
             {
@@ -33,7 +33,7 @@ namespace ZensaZo.State
 
             if (dataInfo is ErpProjectSearchResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.ErpProjectSearchResult(
+                return new global::ZensaZo.ErpProjectSearchResult(
                     this.MapIErpProjectSearch_ErpProject(resultInfo.@ErpProject, snapshot)
                     , this.MapNonNullableIErpProjectSearch_ErpProjectSearch(resultInfo.@ErpProjectSearch, snapshot)
                 );
@@ -42,7 +42,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException("ErpProjectSearchResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IErpProjectSearch_ErpProject? MapIErpProjectSearch_ErpProject(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProjectSearch_ErpProject? MapIErpProjectSearch_ErpProject(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is not null)
             {
@@ -57,12 +57,12 @@ namespace ZensaZo.State
             return null;
         }
 
-        private global::ZensaZo.State.IErpProjectSearch_ErpProjectSearch MapNonNullableIErpProjectSearch_ErpProjectSearch(global::ZensaZo.State.ErpProjectSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProjectSearch_ErpProjectSearch MapNonNullableIErpProjectSearch_ErpProjectSearch(global::ZensaZo.State.ErpProjectSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.State.IErpProjectSearch_ErpProjectSearch ret0;
+            global::ZensaZo.IErpProjectSearch_ErpProjectSearch ret0;
             if(data.@__typename.Equals("ErpProjectSearchResults", StringComparison.Ordinal))
             {
-                ret0 = new global::ZensaZo.State.ErpProjectSearch_ErpProjectSearch_ErpProjectSearchResults(
+                ret0 = new global::ZensaZo.ErpProjectSearch_ErpProjectSearch_ErpProjectSearchResults(
                     this.MapNonNullableIErpProjectSearch_ErpProjectSearch_DataNonNullableArray(data.@Data ?? throw new System.ArgumentNullException()
                         , snapshot));
             }
@@ -74,14 +74,14 @@ namespace ZensaZo.State
             return ret0;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.IErpProjectSearch_ErpProjectSearch_Data> MapNonNullableIErpProjectSearch_ErpProjectSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpProjectSearch_ErpProjectSearch_Data> MapNonNullableIErpProjectSearch_ErpProjectSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.State.IErpProjectSearch_ErpProjectSearch_Data>();
+            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.IErpProjectSearch_ErpProjectSearch_Data>();
             foreach (var entityId in list)
             {
                 retList_0.Add(this.MapNonNullableIErpProjectSearch_ErpProjectSearch_Data(entityId, snapshot));
@@ -90,7 +90,7 @@ namespace ZensaZo.State
             return retList_0;
         }
 
-        private global::ZensaZo.State.IErpProjectSearch_ErpProjectSearch_Data MapNonNullableIErpProjectSearch_ErpProjectSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpProjectSearch_ErpProjectSearch_Data MapNonNullableIErpProjectSearch_ErpProjectSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if(entityId.Name.Equals("ErpProject", StringComparison.Ordinal))
             {

@@ -9,12 +9,12 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class ErpPurposeSearchBuilder
-        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IErpPurposeSearchResult>
+        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IErpPurposeSearchResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpPurposeSearchResult> _resultDataFactory;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::ZensaZo.State.ErpCoaHierarchyLevel> _erpCoaHierarchyLevelParser;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpPurposeSearchResult> _resultDataFactory;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::ZensaZo.ErpCoaHierarchyLevel> _erpCoaHierarchyLevelParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _positiveIntParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _nonNegativeIntParser;
@@ -28,14 +28,14 @@ namespace ZensaZo.State
         public ErpPurposeSearchBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpPurposeSearchResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpPurposeSearchResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _idSerializer = idSerializer ?? throw new global::System.ArgumentNullException(nameof(idSerializer));
             _resultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
 
-            _erpCoaHierarchyLevelParser = serializerResolver.GetLeafValueParser<string, global::ZensaZo.State.ErpCoaHierarchyLevel>("ErpCoaHierarchyLevel") ?? throw new global::System.ArgumentException("No serializer for type `ErpCoaHierarchyLevel` found.");
+            _erpCoaHierarchyLevelParser = serializerResolver.GetLeafValueParser<string, global::ZensaZo.ErpCoaHierarchyLevel>("ErpCoaHierarchyLevel") ?? throw new global::System.ArgumentException("No serializer for type `ErpCoaHierarchyLevel` found.");
             _stringParser = serializerResolver.GetLeafValueParser<string, string>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
             _positiveIntParser = serializerResolver.GetLeafValueParser<int, int>("PositiveInt") ?? throw new global::System.ArgumentException("No serializer for type `PositiveInt` found.");
             _nonNegativeIntParser = serializerResolver.GetLeafValueParser<int, int>("NonNegativeInt") ?? throw new global::System.ArgumentException("No serializer for type `NonNegativeInt` found.");
@@ -47,11 +47,11 @@ namespace ZensaZo.State
             _nonEmptyTrimmedString240Parser = serializerResolver.GetLeafValueParser<string, string>("NonEmptyTrimmedString240") ?? throw new global::System.ArgumentException("No serializer for type `NonEmptyTrimmedString240` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IErpPurposeSearchResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IErpPurposeSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
             (
-                global::ZensaZo.State.IErpPurposeSearchResult Data,
+                global::ZensaZo.IErpPurposeSearchResult Data,
                 global::ZensaZo.State.ErpPurposeSearchResultInfo Info
             )? dataInfo = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? clientErrors = null;
@@ -109,7 +109,7 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IErpPurposeSearchResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IErpPurposeSearchResult>(
                 dataInfo?.Data,
                 dataInfo?.Info,
                 _resultDataFactory,
@@ -119,7 +119,7 @@ namespace ZensaZo.State
         }
 
         private (
-            global::ZensaZo.State.IErpPurposeSearchResult Data,
+            global::ZensaZo.IErpPurposeSearchResult Data,
             global::ZensaZo.State.ErpPurposeSearchResultInfo Info
         ) BuildData(global::System.Text.Json.JsonElement obj)
         {

@@ -5,17 +5,17 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpPurposeSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.ErpPurposeSearchResult>
+    public class ErpPurposeSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ErpPurposeSearchResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.State.ErpPurposeSearch_ErpPurpose_ErpPurpose> _erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.State.ErpPurposeSearch_ErpPurposeSearch_Data_ErpPurpose> _erpPurposeSearch_ErpPurposeSearch_Data_ErpPurposeFromErpPurposeEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.ErpPurposeSearch_ErpPurpose_ErpPurpose> _erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.ErpPurposeSearch_ErpPurposeSearch_Data_ErpPurpose> _erpPurposeSearch_ErpPurposeSearch_Data_ErpPurposeFromErpPurposeEntityMapper;
 
         public ErpPurposeSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.State.ErpPurposeSearch_ErpPurpose_ErpPurpose> erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.State.ErpPurposeSearch_ErpPurposeSearch_Data_ErpPurpose> erpPurposeSearch_ErpPurposeSearch_Data_ErpPurposeFromErpPurposeEntityMapper)
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.ErpPurposeSearch_ErpPurpose_ErpPurpose> erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpPurposeEntity, global::ZensaZo.ErpPurposeSearch_ErpPurposeSearch_Data_ErpPurpose> erpPurposeSearch_ErpPurposeSearch_Data_ErpPurposeFromErpPurposeEntityMapper)
         {
             _entityStore = entityStore ?? throw new System.ArgumentNullException(nameof(entityStore));
             _erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper = erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper ?? throw new System.ArgumentNullException(nameof(erpPurposeSearch_ErpPurpose_ErpPurposeFromErpPurposeEntityMapper));
@@ -24,7 +24,7 @@ namespace ZensaZo.State
 
         System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(IErpPurposeSearchResult);
 
-        public global::ZensaZo.State.ErpPurposeSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
+        public global::ZensaZo.ErpPurposeSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = default)
         {
             if (snapshot is null)
             {
@@ -33,7 +33,7 @@ namespace ZensaZo.State
 
             if (dataInfo is ErpPurposeSearchResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.ErpPurposeSearchResult(
+                return new global::ZensaZo.ErpPurposeSearchResult(
                     this.MapIErpPurposeSearch_ErpPurpose(resultInfo.@ErpPurpose, snapshot)
                     , this.MapNonNullableIErpPurposeSearch_ErpPurposeSearch(resultInfo.@ErpPurposeSearch, snapshot)
                 );
@@ -42,7 +42,7 @@ namespace ZensaZo.State
             throw new System.ArgumentException("ErpPurposeSearchResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IErpPurposeSearch_ErpPurpose? MapIErpPurposeSearch_ErpPurpose(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpPurposeSearch_ErpPurpose? MapIErpPurposeSearch_ErpPurpose(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is not null)
             {
@@ -57,12 +57,12 @@ namespace ZensaZo.State
             return null;
         }
 
-        private global::ZensaZo.State.IErpPurposeSearch_ErpPurposeSearch MapNonNullableIErpPurposeSearch_ErpPurposeSearch(global::ZensaZo.State.ErpPurposeSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpPurposeSearch_ErpPurposeSearch MapNonNullableIErpPurposeSearch_ErpPurposeSearch(global::ZensaZo.State.ErpPurposeSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.State.IErpPurposeSearch_ErpPurposeSearch ret0;
+            global::ZensaZo.IErpPurposeSearch_ErpPurposeSearch ret0;
             if(data.@__typename.Equals("ErpPurposeSearchResults", StringComparison.Ordinal))
             {
-                ret0 = new global::ZensaZo.State.ErpPurposeSearch_ErpPurposeSearch_ErpPurposeSearchResults(
+                ret0 = new global::ZensaZo.ErpPurposeSearch_ErpPurposeSearch_ErpPurposeSearchResults(
                     this.MapNonNullableIErpPurposeSearch_ErpPurposeSearch_DataNonNullableArray(data.@Data ?? throw new System.ArgumentNullException()
                         , snapshot));
             }
@@ -74,14 +74,14 @@ namespace ZensaZo.State
             return ret0;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.IErpPurposeSearch_ErpPurposeSearch_Data> MapNonNullableIErpPurposeSearch_ErpPurposeSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpPurposeSearch_ErpPurposeSearch_Data> MapNonNullableIErpPurposeSearch_ErpPurposeSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.State.IErpPurposeSearch_ErpPurposeSearch_Data>();
+            var retList_0 = new global::System.Collections.Generic.List<global::ZensaZo.IErpPurposeSearch_ErpPurposeSearch_Data>();
             foreach (var entityId in list)
             {
                 retList_0.Add(this.MapNonNullableIErpPurposeSearch_ErpPurposeSearch_Data(entityId, snapshot));
@@ -90,7 +90,7 @@ namespace ZensaZo.State
             return retList_0;
         }
 
-        private global::ZensaZo.State.IErpPurposeSearch_ErpPurposeSearch_Data MapNonNullableIErpPurposeSearch_ErpPurposeSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IErpPurposeSearch_ErpPurposeSearch_Data MapNonNullableIErpPurposeSearch_ErpPurposeSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if(entityId.Name.Equals("ErpPurpose", StringComparison.Ordinal))
             {

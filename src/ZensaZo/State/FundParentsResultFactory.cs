@@ -8,9 +8,9 @@ namespace ZensaZo.State
     public class FundParentsResultFactory : IOperationResultDataFactory<FundParentsResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_ErpFund?> _fundParents_ErpFund_ErpFundFromErpFundEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.FundParents_ErpFund_ErpFund?> _fundParents_ErpFund_ErpFundFromErpFundEntityMapper;
 
-        public FundParentsResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.State.FundParents_ErpFund_ErpFund?> fundParents_ErpFund_ErpFundFromErpFundEntityMapper)
+        public FundParentsResultFactory(global::StrawberryShake.IEntityStore entityStore, global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFundEntity?, global::ZensaZo.FundParents_ErpFund_ErpFund?> fundParents_ErpFund_ErpFundFromErpFundEntityMapper)
         {
             _entityStore = entityStore ?? throw new ArgumentNullException(nameof(entityStore));
             _fundParents_ErpFund_ErpFundFromErpFundEntityMapper = fundParents_ErpFund_ErpFundFromErpFundEntityMapper ?? throw new ArgumentNullException(nameof(fundParents_ErpFund_ErpFundFromErpFundEntityMapper));
@@ -18,7 +18,7 @@ namespace ZensaZo.State
 
         Type IOperationResultDataFactory.ResultType => typeof(IFundParentsResult);
 
-        public global::ZensaZo.State.FundParentsResult Create(IOperationResultDataInfo dataInfo, IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.FundParentsResult Create(IOperationResultDataInfo dataInfo, IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is FundParentsResultInfo typedInfo)

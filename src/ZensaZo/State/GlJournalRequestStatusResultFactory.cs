@@ -8,7 +8,6 @@
 
 using System;
 using StrawberryShake;
-using StrawberryShake.Internal;
 
 namespace ZensaZo.State
 {

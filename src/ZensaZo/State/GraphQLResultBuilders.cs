@@ -12,11 +12,11 @@ using StrawberryShake.Serialization;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class PpmExpenditureTypeSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IPpmExpenditureTypeSearchResult>
+    public class PpmExpenditureTypeSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IPpmExpenditureTypeSearchResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<ZensaZo.State.IPpmExpenditureTypeSearchResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<ZensaZo.IPpmExpenditureTypeSearchResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _positiveIntParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _nonNegativeIntParser;
@@ -27,7 +27,7 @@ namespace ZensaZo.State
         public PpmExpenditureTypeSearchBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<ZensaZo.State.IPpmExpenditureTypeSearchResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<ZensaZo.IPpmExpenditureTypeSearchResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ??
@@ -50,10 +50,10 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentException("No serializer for type `NonEmptyTrimmedString240` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IPpmExpenditureTypeSearchResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IPpmExpenditureTypeSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IPpmExpenditureTypeSearchResult? Data, global::ZensaZo.State.PpmExpenditureTypeSearchResultInfo Info)? data = null;
+            (global::ZensaZo.IPpmExpenditureTypeSearchResult? Data, global::ZensaZo.State.PpmExpenditureTypeSearchResultInfo Info)? data = null;
 
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
@@ -111,18 +111,18 @@ namespace ZensaZo.State
             }
 
             return new global::StrawberryShake.OperationResult<
-                global::ZensaZo.State.IPpmExpenditureTypeSearchResult>(
+                global::ZensaZo.IPpmExpenditureTypeSearchResult>(
                 data?.Data ?? null,
                 data?.Info ?? null,
                 _resultDataFactory,
                 errors);
         }
 
-        private (global::ZensaZo.State.IPpmExpenditureTypeSearchResult? resultData,
+        private (global::ZensaZo.IPpmExpenditureTypeSearchResult? resultData,
             global::ZensaZo.State.PpmExpenditureTypeSearchResultInfo resultInfo)
             BuildData(global::System.Text.Json.JsonElement obj)
         {
-            global::System.Collections.Generic.ISet<global::StrawberryShake.EntityId> entityIds =
+            global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId> entityIds =
                 new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
 
             global::StrawberryShake.IEntityStoreSnapshot snapshot = default!;
@@ -274,11 +274,11 @@ namespace ZensaZo.State
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class PpmFundingSourceSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IPpmFundingSourceSearchResult>
+    public class PpmFundingSourceSearchBuilder : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IPpmFundingSourceSearchResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<ZensaZo.State.IPpmFundingSourceSearchResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<ZensaZo.IPpmFundingSourceSearchResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _positiveIntParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _nonNegativeIntParser;
@@ -291,7 +291,7 @@ namespace ZensaZo.State
         public PpmFundingSourceSearchBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<ZensaZo.State.IPpmFundingSourceSearchResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<ZensaZo.IPpmFundingSourceSearchResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ??
@@ -318,10 +318,10 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentException("No serializer for type `NonEmptyTrimmedString360` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IPpmFundingSourceSearchResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IPpmFundingSourceSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IPpmFundingSourceSearchResult? Data, global::ZensaZo.State.PpmFundingSourceSearchResultInfo Info)? data = null;
+            (global::ZensaZo.IPpmFundingSourceSearchResult? Data, global::ZensaZo.State.PpmFundingSourceSearchResultInfo Info)? data = null;
 
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
@@ -379,18 +379,18 @@ namespace ZensaZo.State
             }
 
             return new global::StrawberryShake.OperationResult<
-                global::ZensaZo.State.IPpmFundingSourceSearchResult>(
+                global::ZensaZo.IPpmFundingSourceSearchResult>(
                 data?.Data ?? null,
                 data?.Info ?? null,
                 _resultDataFactory,
                 errors);
         }
 
-        private (global::ZensaZo.State.IPpmFundingSourceSearchResult? resultData,
+        private (global::ZensaZo.IPpmFundingSourceSearchResult? resultData,
             global::ZensaZo.State.PpmFundingSourceSearchResultInfo resultInfo)
             BuildData(global::System.Text.Json.JsonElement obj)
         {
-            global::System.Collections.Generic.ISet<global::StrawberryShake.EntityId> entityIds =
+            global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId> entityIds =
                 new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
 
             global::StrawberryShake.IEntityStoreSnapshot snapshot = default!;

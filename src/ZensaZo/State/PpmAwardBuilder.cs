@@ -9,11 +9,11 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class PpmAwardBuilder
-        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.State.IPpmAwardResult>
+        : global::StrawberryShake.IOperationResultBuilder<global::System.Text.Json.JsonDocument, global::ZensaZo.IPpmAwardResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IPpmAwardResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IPpmAwardResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<long, long> _longParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _nonEmptyTrimmedString30Parser;
@@ -25,7 +25,7 @@ namespace ZensaZo.State
         public PpmAwardBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IPpmAwardResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IPpmAwardResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -41,11 +41,11 @@ namespace ZensaZo.State
             _erpPurposeCodeParser = serializerResolver.GetLeafValueParser<string, string>("ErpPurposeCode") ?? throw new global::System.ArgumentException("No serializer for type `ErpPurposeCode` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IPpmAwardResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IPpmAwardResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
             (
-                global::ZensaZo.State.IPpmAwardResult Data,
+                global::ZensaZo.IPpmAwardResult Data,
                 global::ZensaZo.State.PpmAwardResultInfo Info
             )? dataInfo = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? clientErrors = null;
@@ -103,7 +103,7 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IPpmAwardResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IPpmAwardResult>(
                 dataInfo?.Data,
                 dataInfo?.Info,
                 _resultDataFactory,
@@ -113,7 +113,7 @@ namespace ZensaZo.State
         }
 
         private (
-            global::ZensaZo.State.IPpmAwardResult Data,
+            global::ZensaZo.IPpmAwardResult Data,
             global::ZensaZo.State.PpmAwardResultInfo Info
         ) BuildData(global::System.Text.Json.JsonElement obj)
         {

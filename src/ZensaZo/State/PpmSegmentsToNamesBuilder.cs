@@ -200,8 +200,8 @@ namespace ZensaZo.State
                         DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableString(obj.GetPropertyOrNull("projectNumber")),
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
-                        default(System.DateTime?),
-                        default(System.DateTime?),
+                        default(string?),
+                        default(string?),
                         default(string?),
                         default(string?),
                         default(string?),
@@ -215,7 +215,7 @@ namespace ZensaZo.State
                         default(bool),
                         default(bool),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
-                        default(global::System.Collections.Generic.IEnumerable<PpmTaskEntity>?)));
+                        default(global::System.Collections.Generic.IReadOnlyList<EntityId>?)));
                 }
                 return entityId;
             }
@@ -296,8 +296,8 @@ namespace ZensaZo.State
                         default(bool),
                         default(bool),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
-                        default(System.DateTime?),
-                        default(System.DateTime?),
+                        default(string?),
+                        default(string?),
                         default(string?),
                         default(string?),
                         default(string?),

@@ -13,7 +13,7 @@ namespace ZensaZo.State
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IScmPurchaseRequisitionCreateResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IScmPurchaseRequisitionCreateResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::ZensaZo.ScmPurchaseRequisitionLineType> _scmPurchaseRequisitionLineTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::ZensaZo.RequestStatus> _requestStatusParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _nonEmptyTrimmedString80Parser;
@@ -51,7 +51,7 @@ namespace ZensaZo.State
         public ScmPurchaseRequisitionCreateBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IScmPurchaseRequisitionCreateResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IScmPurchaseRequisitionCreateResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -92,9 +92,9 @@ namespace ZensaZo.State
             this._dateTimeParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.DateTimeOffset>("DateTime") ?? throw new global::System.ArgumentException("No serializer for type `DateTime` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IScmPurchaseRequisitionCreateResult> Build(global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IScmPurchaseRequisitionCreateResult> Build(global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IScmPurchaseRequisitionCreateResult Data, global::ZensaZo.State.ScmPurchaseRequisitionCreateResultInfo Info)? data = default;
+            (global::ZensaZo.IScmPurchaseRequisitionCreateResult Data, global::ZensaZo.State.ScmPurchaseRequisitionCreateResultInfo Info)? data = default;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -148,10 +148,10 @@ namespace ZensaZo.State
                 }
             }
 
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IScmPurchaseRequisitionCreateResult>(data?.Data, data?.Info, _resultDataFactory, errors);
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IScmPurchaseRequisitionCreateResult>(data?.Data, data?.Info, _resultDataFactory, errors);
         }
 
-        private (global::ZensaZo.State.IScmPurchaseRequisitionCreateResult Data, global::ZensaZo.State.ScmPurchaseRequisitionCreateResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
+        private (global::ZensaZo.IScmPurchaseRequisitionCreateResult Data, global::ZensaZo.State.ScmPurchaseRequisitionCreateResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
         {
             global::System.Collections.Generic.HashSet<StrawberryShake.EntityId> updatedEntityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null!;

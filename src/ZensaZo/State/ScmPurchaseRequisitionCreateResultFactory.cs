@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using StrawberryShake;
-using StrawberryShake.Internal;
-using IHasEntityId = StrawberryShake.IHasId;
 
 namespace ZensaZo.State
 {
@@ -38,7 +36,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate MapNonNullableIScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate(
-            global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData data,
+            global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate entity = null!;
@@ -59,7 +57,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate_RequestStatus MapNonNullableIScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate_RequestStatus(
-            global::ZensaZo.ActionRequestStatusData data,
+            global::ZensaZo.State.ActionRequestStatusData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate_RequestStatus entity = null!;
@@ -82,7 +80,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate_ValidationResults? MapIScmPurchaseRequisitionCreate_ScmPurchaseRequisitionCreate_ValidationResults(
-            global::ZensaZo.ValidationResponseData? data,
+            global::ZensaZo.State.ValidationResponseData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)

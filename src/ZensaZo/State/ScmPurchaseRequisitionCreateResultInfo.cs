@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.Internal;
 
 namespace ZensaZo.State
 {
@@ -14,7 +13,7 @@ namespace ZensaZo.State
         private readonly ulong _version;
 
         public ScmPurchaseRequisitionCreateResultInfo(
-            global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData scmPurchaseRequisitionCreate,
+            global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData scmPurchaseRequisitionCreate,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -24,7 +23,7 @@ namespace ZensaZo.State
             _version = version;
         }
 
-        public global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData ScmPurchaseRequisitionCreate { get; }
+        public global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData ScmPurchaseRequisitionCreate { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
 

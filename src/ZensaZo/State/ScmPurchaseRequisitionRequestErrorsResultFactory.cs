@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.Internal;
-using IHasEntityId = StrawberryShake.IHasId;
 
 namespace ZensaZo.State
 {
@@ -39,7 +37,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus? MapIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus(
-            global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData? data,
+            global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)
@@ -65,7 +63,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_RequestStatus MapNonNullableIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_RequestStatus(
-            global::ZensaZo.ActionRequestStatusData data,
+            global::ZensaZo.State.ActionRequestStatusData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_RequestStatus entity = null!;
@@ -90,7 +88,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult? MapIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult(
-            global::ZensaZo.ProcessingResultData? data,
+            global::ZensaZo.State.ProcessingResultData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)
@@ -119,7 +117,7 @@ namespace ZensaZo.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult_Jobs>? MapIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult_JobsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.RequestJobResultData>? list,
+            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.RequestJobResultData>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list == null)
@@ -136,7 +134,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult_Jobs MapNonNullableIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult_Jobs(
-            global::ZensaZo.RequestJobResultData data,
+            global::ZensaZo.State.RequestJobResultData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult_Jobs entity = null!;

@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.Internal;
-using IHasEntityId = StrawberryShake.IHasId;
 
 namespace ZensaZo.State
 {
@@ -39,7 +37,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus? MapIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus(
-            global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData? data,
+            global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)
@@ -65,7 +63,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus(
-            global::ZensaZo.ActionRequestStatusData data,
+            global::ZensaZo.State.ActionRequestStatusData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus entity = null!;
@@ -94,7 +92,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues(
-            global::ZensaZo.RequestResultValuesData data,
+            global::ZensaZo.State.RequestResultValuesData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues entity = null!;
@@ -115,7 +113,7 @@ namespace ZensaZo.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs> MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_JobsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.RequestJobResultValuesData>? list,
+            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.RequestJobResultValuesData>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list == null)
@@ -132,7 +130,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs(
-            global::ZensaZo.RequestJobResultValuesData data,
+            global::ZensaZo.State.RequestJobResultValuesData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs entity = null!;
@@ -153,7 +151,7 @@ namespace ZensaZo.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs_Values> MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs_ValuesNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.RequestResultValueData>? list,
+            global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.RequestResultValueData>? list,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list == null)
@@ -170,7 +168,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs_Values MapNonNullableIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs_Values(
-            global::ZensaZo.RequestResultValueData data,
+            global::ZensaZo.State.RequestResultValueData data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_RequestStatus_ResultValues_Jobs_Values entity = null!;
@@ -191,7 +189,7 @@ namespace ZensaZo.State
         }
 
         private global::ZensaZo.IScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_ValidationResults? MapIScmPurchaseRequisitionRequestStatus_ScmPurchaseRequisitionRequestStatus_ValidationResults(
-            global::ZensaZo.ValidationResponseData? data,
+            global::ZensaZo.State.ValidationResponseData? data,
             global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data == null)

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.Internal;
 
 namespace ZensaZo.State
 {
@@ -14,7 +13,7 @@ namespace ZensaZo.State
         private readonly ulong _version;
 
         public ScmPurchaseRequisitionRequestStatusResultInfo(
-            global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData scmPurchaseRequisitionRequestStatus,
+            global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData scmPurchaseRequisitionRequestStatus,
             global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
             ulong version)
         {
@@ -24,7 +23,7 @@ namespace ZensaZo.State
             _version = version;
         }
 
-        public global::ZensaZo.ScmPurchaseRequisitionRequestStatusOutputData ScmPurchaseRequisitionRequestStatus { get; }
+        public global::ZensaZo.State.ScmPurchaseRequisitionRequestStatusOutputData ScmPurchaseRequisitionRequestStatus { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
 

@@ -75,7 +75,7 @@ namespace ZensaZo.State
 
         public IOperationResult<IScmSupplierSearchResult> Build(Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IScmSupplierSearchResult Data, global::ZensaZo.State.ScmSupplierSearchResultInfo Info)? data = default;
+            (global::ZensaZo.IScmSupplierSearchResult Data, global::ZensaZo.State.ScmSupplierSearchResultInfo Info)? data = default;
             IReadOnlyList<IClientError>? errors = default;
 
             if (response.Exception is null)
@@ -111,16 +111,16 @@ namespace ZensaZo.State
                 }
             }
 
-            return new OperationResult<global::ZensaZo.State.IScmSupplierSearchResult>(
+            return new OperationResult<global::ZensaZo.IScmSupplierSearchResult>(
                 data?.Data,
                 data?.Info,
                 _resultDataFactory,
                 errors,
                 contextData:null,
-                extensionData:null);
+                extensions:null);
         }
 
-        private (global::ZensaZo.State.IScmSupplierSearchResult Data, global::ZensaZo.State.ScmSupplierSearchResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
+        private (global::ZensaZo.IScmSupplierSearchResult Data, global::ZensaZo.State.ScmSupplierSearchResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
         {
             var updatedEntityIds = new global::System.Collections.Generic.HashSet<EntityId>();
             IEntityStoreSnapshot snapshot = default!;

@@ -2,8 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.State;
-using StrawberryShake.State.Events;
+using StrawberryShake.Json;
 using ZensaZo;
 using ZensaZo.State;
 
@@ -104,15 +103,15 @@ namespace ZensaZo.State
                 _resultDataFactory,
                 errors,
                 contextData: null,
-                extensionData: null);
+                extensions: null);
         }
 
 
         private (IPpmProjectWithTasksResult, PpmProjectWithTasksResultInfo) BuildData(global::System.Text.Json.JsonElement obj)
         {
-            global::System.Collections.Generic.ISet<global::StrawberryShake.EntityId> entityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
+            global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId> entityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
 
-            global::System.Guid version = global::System.Guid.Empty;
+            ulong version = 0;
             global::StrawberryShake.EntityId? ppmProjectByNumberId = default;
 
             _entityStore.Update(session =>

@@ -57,7 +57,7 @@ namespace ZensaZo.State
 
         public IOperationResult<ISupplierNameAndNumberSupplierSearchResult> Build(Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.ISupplierNameAndNumberSupplierSearchResult Data, global::ZensaZo.State.SupplierNameAndNumberSupplierSearchResultInfo Info)? data = default;
+            (global::ZensaZo.ISupplierNameAndNumberSupplierSearchResult Data, global::ZensaZo.State.SupplierNameAndNumberSupplierSearchResultInfo Info)? data = default;
             IReadOnlyList<IClientError>? errors = default;
 
             if (response.Exception is null)
@@ -93,16 +93,16 @@ namespace ZensaZo.State
                 }
             }
 
-            return new OperationResult<global::ZensaZo.State.ISupplierNameAndNumberSupplierSearchResult>(
+            return new OperationResult<global::ZensaZo.ISupplierNameAndNumberSupplierSearchResult>(
                 data?.Data,
                 data?.Info,
                 _resultDataFactory,
                 errors,
                 contextData:null,
-                extensionData:null);
+                extensions:null);
         }
 
-        private (global::ZensaZo.State.ISupplierNameAndNumberSupplierSearchResult Data, global::ZensaZo.State.SupplierNameAndNumberSupplierSearchResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
+        private (global::ZensaZo.ISupplierNameAndNumberSupplierSearchResult Data, global::ZensaZo.State.SupplierNameAndNumberSupplierSearchResultInfo Info) BuildData(global::System.Text.Json.JsonElement obj)
         {
             var updatedEntityIds = new global::System.Collections.Generic.HashSet<EntityId>();
             IEntityStoreSnapshot snapshot = default!;

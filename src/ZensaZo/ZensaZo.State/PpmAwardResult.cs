@@ -2,29 +2,29 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class PpmAwardResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.PpmAwardResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.PpmAwardResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAward_PpmAwardByNumber_PpmAward> _ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAward_PpmAwardByNumber_PpmAward> _ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
 
         public PpmAwardResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAward_PpmAwardByNumber_PpmAward> ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAward_PpmAwardByNumber_PpmAward> ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
         )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
             _ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper = ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper ?? throw new global::System.ArgumentNullException(nameof(ppmAward_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.State.IPpmAwardResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.IPpmAwardResult);
 
-        public global::ZensaZo.State.PpmAwardResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmAwardResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is PpmAwardResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.PpmAwardResult
+                return new global::ZensaZo.PpmAwardResult
                 (
                     MapIPpmAward_PpmAwardByNumber(resultInfo.PpmAwardByNumber, snapshot)
                 )
@@ -33,7 +33,7 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("PpmAwardResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IPpmAward_PpmAwardByNumber? MapIPpmAward_PpmAwardByNumber(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmAward_PpmAwardByNumber? MapIPpmAward_PpmAwardByNumber(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {

@@ -2,17 +2,17 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class PpmAwardSearchResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.PpmAwardSearchResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.PpmAwardSearchResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAwardSearch_PpmAwardByNumber_PpmAward> _ppmAwardSearch_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAwardSearch_PpmAwardSearch_Data_PpmAward> _ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAwardSearch_PpmAwardByNumber_PpmAward> _ppmAwardSearch_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAwardSearch_PpmAwardSearch_Data_PpmAward> _ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper;
 
         public PpmAwardSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAwardSearch_PpmAwardByNumber_PpmAward> ppmAwardSearch_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAwardSearch_PpmAwardSearch_Data_PpmAward> ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAwardSearch_PpmAwardByNumber_PpmAward> ppmAwardSearch_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAwardSearch_PpmAwardSearch_Data_PpmAward> ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper
         )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -20,14 +20,14 @@ namespace ZensaZo.State
             _ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper = ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper ?? throw new global::System.ArgumentNullException(nameof(ppmAwardSearch_PpmAwardSearch_Data_PpmAwardFromPpmAwardEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.State.IPpmAwardSearchResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.IPpmAwardSearchResult);
 
-        public global::ZensaZo.State.PpmAwardSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmAwardSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is PpmAwardSearchResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.PpmAwardSearchResult
+                return new global::ZensaZo.PpmAwardSearchResult
                 (
                     MapIPpmAwardSearch_PpmAwardByNumber(resultInfo.PpmAwardByNumber, snapshot)
                     , MapNonNullableIPpmAwardSearch_PpmAwardSearch(resultInfo.PpmAwardSearch, snapshot)
@@ -37,7 +37,7 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("PpmAwardSearchResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IPpmAwardSearch_PpmAwardByNumber? MapIPpmAwardSearch_PpmAwardByNumber(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmAwardSearch_PpmAwardByNumber? MapIPpmAwardSearch_PpmAwardByNumber(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {
@@ -50,13 +50,13 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.State.IPpmAwardSearch_PpmAwardSearch MapNonNullableIPpmAwardSearch_PpmAwardSearch(
+        private global::ZensaZo.IPpmAwardSearch_PpmAwardSearch MapNonNullableIPpmAwardSearch_PpmAwardSearch(
             global::ZensaZo.State.PpmAwardSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.State.IPpmAwardSearch_PpmAwardSearch? returnValue = default;
+            global::ZensaZo.IPpmAwardSearch_PpmAwardSearch? returnValue = default;
             if (data.__typename.Equals("PpmAwardSearchResults", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::ZensaZo.State.PpmAwardSearch_PpmAwardSearch_PpmAwardSearchResults
+                returnValue = new global::ZensaZo.PpmAwardSearch_PpmAwardSearch_PpmAwardSearchResults
                 (
                     MapNonNullableIPpmAwardSearch_PpmAwardSearch_DataNonNullableArray(data.Data ?? throw new global::System.ArgumentNullException(), snapshot)
                 )
@@ -69,13 +69,13 @@ namespace ZensaZo.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.IPpmAwardSearch_PpmAwardSearch_Data> MapNonNullableIPpmAwardSearch_PpmAwardSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IPpmAwardSearch_PpmAwardSearch_Data> MapNonNullableIPpmAwardSearch_PpmAwardSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var ret = new global::System.Collections.Generic.List<global::ZensaZo.State.IPpmAwardSearch_PpmAwardSearch_Data>();
+            var ret = new global::System.Collections.Generic.List<global::ZensaZo.IPpmAwardSearch_PpmAwardSearch_Data>();
             foreach (var item in list)
             {
                 ret.Add(MapNonNullableIPpmAwardSearch_PpmAwardSearch_Data(item, snapshot));
@@ -83,7 +83,7 @@ namespace ZensaZo.State
             return ret;
         }
 
-        private global::ZensaZo.State.IPpmAwardSearch_PpmAwardSearch_Data MapNonNullableIPpmAwardSearch_PpmAwardSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmAwardSearch_PpmAwardSearch_Data MapNonNullableIPpmAwardSearch_PpmAwardSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId.Name.Equals("PpmAward", global::System.StringComparison.Ordinal))
             {

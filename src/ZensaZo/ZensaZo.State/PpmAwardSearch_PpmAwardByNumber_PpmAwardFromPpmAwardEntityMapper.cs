@@ -2,7 +2,7 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class PpmAwardSearch_PpmAwardByNumber_PpmAwardFromPpmAwardEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.State.PpmAwardSearch_PpmAwardByNumber_PpmAward>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmAwardEntity, global::ZensaZo.PpmAwardSearch_PpmAwardByNumber_PpmAward>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -12,10 +12,10 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.State.PpmAwardSearch_PpmAwardByNumber_PpmAward Map(global::ZensaZo.State.PpmAwardEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmAwardSearch_PpmAwardByNumber_PpmAward Map(global::ZensaZo.State.PpmAwardEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            return new global::ZensaZo.State.PpmAwardSearch_PpmAwardByNumber_PpmAward
+            return new global::ZensaZo.PpmAwardSearch_PpmAwardByNumber_PpmAward
             (
                 entity.Id
                 , entity.AwardNumber

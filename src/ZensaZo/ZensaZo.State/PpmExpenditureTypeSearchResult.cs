@@ -2,17 +2,17 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class PpmExpenditureTypeSearchResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.PpmExpenditureTypeSearchResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.PpmExpenditureTypeSearchResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureType> _ppmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType> _ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureType> _ppmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType> _ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper;
 
         public PpmExpenditureTypeSearchResultFactory(
             global::StrawberryShake.IEntityStore entityStore
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureType> ppmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
-            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType> ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureType> ppmExpenditureTypeSearch_PpmExpenditureTypeByCode_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
+            , global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType> ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
         )
         {
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -20,14 +20,14 @@ namespace ZensaZo.State
             _ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper = ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper ?? throw new global::System.ArgumentNullException(nameof(ppmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.State.IPpmExpenditureTypeSearchResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.IPpmExpenditureTypeSearchResult);
 
-        public global::ZensaZo.State.PpmExpenditureTypeSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmExpenditureTypeSearchResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
             if (dataInfo is PpmExpenditureTypeSearchResultInfo resultInfo)
             {
-                return new global::ZensaZo.State.PpmExpenditureTypeSearchResult
+                return new global::ZensaZo.PpmExpenditureTypeSearchResult
                 (
                     MapIPpmExpenditureTypeSearch_PpmExpenditureTypeByCode(resultInfo.PpmExpenditureTypeByCode, snapshot)
                     , MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch(resultInfo.PpmExpenditureTypeSearch, snapshot)
@@ -37,7 +37,7 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("PpmExpenditureTypeSearchResultInfo expected.");
         }
 
-        private global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeByCode? MapIPpmExpenditureTypeSearch_PpmExpenditureTypeByCode(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeByCode? MapIPpmExpenditureTypeSearch_PpmExpenditureTypeByCode(global::StrawberryShake.EntityId? entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId is null)
             {
@@ -50,13 +50,13 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch(
+        private global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch(
             global::ZensaZo.State.PpmExpenditureTypeSearchResultsData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch? returnValue = default;
+            global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch? returnValue = default;
             if (data.__typename.Equals("PpmExpenditureTypeSearchResults", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_PpmExpenditureTypeSearchResults
+                returnValue = new global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_PpmExpenditureTypeSearchResults
                 (
                     MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_DataNonNullableArray(data.Data ?? throw new global::System.ArgumentNullException(), snapshot)
                 )
@@ -69,13 +69,13 @@ namespace ZensaZo.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data> MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data> MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_DataNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.EntityId> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var ret = new global::System.Collections.Generic.List<global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data>();
+            var ret = new global::System.Collections.Generic.List<global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data>();
             foreach (var item in list)
             {
                 ret.Add(MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data(item, snapshot));
@@ -83,7 +83,7 @@ namespace ZensaZo.State
             return ret;
         }
 
-        private global::ZensaZo.State.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data MapNonNullableIPpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data(global::StrawberryShake.EntityId entityId, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (entityId.Name.Equals("PpmExpenditureType", global::System.StringComparison.Ordinal))
             {

@@ -2,7 +2,7 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
     public class PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureTypeFromPpmExpenditureTypeEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.PpmExpenditureTypeEntity, global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -12,10 +12,10 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType Map(global::ZensaZo.State.PpmExpenditureTypeEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType Map(global::ZensaZo.State.PpmExpenditureTypeEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            return new global::ZensaZo.State.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType
+            return new global::ZensaZo.PpmExpenditureTypeSearch_PpmExpenditureTypeSearch_Data_PpmExpenditureType
             (
                 entity.Code
                 , entity.Name

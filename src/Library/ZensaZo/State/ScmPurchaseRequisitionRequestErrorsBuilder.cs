@@ -59,7 +59,7 @@ namespace ZensaZo.State
             Response<JsonDocument> response)
         {
             (
-                global::ZensaZo.State.IScmPurchaseRequisitionRequestErrorsResult Result,
+                global::ZensaZo.IScmPurchaseRequisitionRequestErrorsResult Result,
                 ScmPurchaseRequisitionRequestErrorsResultInfo Info
             )?
                 operationResult = null;
@@ -130,7 +130,7 @@ namespace ZensaZo.State
         }
 
         private (
-            global::ZensaZo.State.IScmPurchaseRequisitionRequestErrorsResult Result,
+            global::ZensaZo.IScmPurchaseRequisitionRequestErrorsResult Result,
             ScmPurchaseRequisitionRequestErrorsResultInfo Info)
             BuildData(JsonElement obj)
         {
@@ -170,7 +170,7 @@ namespace ZensaZo.State
                     typename ?? throw new ArgumentNullException(),
                     DeserializeNonNullableIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_RequestStatus(
                         obj.GetPropertyOrNull("requestStatus")),
-                    purchaseRequisition: null,
+                    validationResults: null,
                     DeserializeIScmPurchaseRequisitionRequestErrors_ScmPurchaseRequisitionRequestStatus_ProcessingResult(
                         obj.GetPropertyOrNull("processingResult")));
             }
@@ -196,25 +196,17 @@ namespace ZensaZo.State
                     typename ?? throw new ArgumentNullException(),
                     requestId: DeserializeGuid(
                         obj.GetPropertyOrNull("requestId")),
-                    apiVersion: null,
                     requestDateTime: DeserializeNonNullableDateTimeOffset(
                         obj.GetPropertyOrNull("requestDateTime")),
                     requestStatus: DeserializeNonNullableRequestStatus(
                         obj.GetPropertyOrNull("requestStatus")),
-                    idempotencyKey: null,
-                    timeoutInSeconds: null,
                     lastStatusDateTime: DeserializeNonNullableDateTimeOffset(
                         obj.GetPropertyOrNull("lastStatusDateTime")),
                     errorMessages:
                         DeserializeStringNonNullableArray(
                             obj.GetPropertyOrNull("errorMessages")),
                     processedDateTime: DeserializeDateTimeOffset(
-                        obj.GetPropertyOrNull("processedDateTime")),
-                    startedDateTime: null,
-                    assignedTo: null,
-                    createdBy: null,
-                    modifiedBy: null,
-                    schedule: null);
+                        obj.GetPropertyOrNull("processedDateTime")));
             }
 
             throw new NotSupportedException();
@@ -361,12 +353,9 @@ namespace ZensaZo.State
                         obj.GetPropertyOrNull("jobId")),
                     jobStatus: DeserializeNonNullableString(
                         obj.GetPropertyOrNull("jobStatus")),
-                    jobProcessDate: null,
                     jobReport:
                         DeserializeString(
-                            obj.GetPropertyOrNull("jobReport")),
-                    jobFiles: null,
-                    jobProcessEndTime: null);
+                            obj.GetPropertyOrNull("jobReport")));
             }
 
             throw new NotSupportedException();

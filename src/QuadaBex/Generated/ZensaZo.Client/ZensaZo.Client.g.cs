@@ -9,8 +9,6 @@
 #pragma warning disable SA1010
 #pragma warning disable SA1011
 
-using static StrawberryShake.Serialization.StreamExtensions;
-using static StrawberryShake.Serialization.SerializationHelper;
 using Microsoft.Extensions.DependencyInjection;
 using StrawberryShake;
 using StrawberryShake.Serialization;

@@ -60,7 +60,7 @@ namespace ZensaZo.State
         public global::StrawberryShake.IOperationResult<global::ZensaZo.IPpmAwardSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.IPpmAwardSearchResult, global::ZensaZo.PpmAwardSearchResultInfo)? extracted = null;
+            (global::ZensaZo.IPpmAwardSearchResult, global::ZensaZo.State.PpmAwardSearchResultInfo)? extracted = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -130,13 +130,13 @@ namespace ZensaZo.State
                 null);
         }
 
-        private (global::ZensaZo.IPpmAwardSearchResult Result, global::ZensaZo.PpmAwardSearchResultInfo Info) BuildData(
+        private (global::ZensaZo.IPpmAwardSearchResult Result, global::ZensaZo.State.PpmAwardSearchResultInfo Info) BuildData(
             global::System.Text.Json.JsonElement obj)
         {
             global::StrawberryShake.EntityId? ppmAwardByNumberId = default;
             var entityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null!;
-            global::ZensaZo.PpmAwardSearchResultsData ppmAwardSearchId = default!;
+            global::ZensaZo.State.PpmAwardSearchResultsData ppmAwardSearchId = default!;
 
             _entityStore.Update(session =>
             {
@@ -145,7 +145,7 @@ namespace ZensaZo.State
                 snapshot = session.CurrentSnapshot;
             });
 
-            var info = new global::ZensaZo.PpmAwardSearchResultInfo(
+            var info = new global::ZensaZo.State.PpmAwardSearchResultInfo(
                 ppmAwardByNumberId,
                 ppmAwardSearchId,
                 entityIds,
@@ -169,11 +169,11 @@ namespace ZensaZo.State
 
             if (entityId.Name.Equals("PpmAward", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity(entityId, out global::ZensaZo.PpmAwardEntity? entity))
+                if (session.CurrentSnapshot.TryGetEntity(entityId, out global::ZensaZo.State.PpmAwardEntity? entity))
                 {
                     session.SetEntity(
                         entityId,
-                        new global::ZensaZo.PpmAwardEntity(
+                        new global::ZensaZo.State.PpmAwardEntity(
                             DeserializeNonNullableInt64(obj.Value.GetPropertyOrNull("id")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("awardNumber")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),
@@ -185,7 +185,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(
                         entityId,
-                        new global::ZensaZo.PpmAwardEntity(
+                        new global::ZensaZo.State.PpmAwardEntity(
                             DeserializeNonNullableInt64(obj.Value.GetPropertyOrNull("id")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("awardNumber")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),
@@ -240,7 +240,7 @@ namespace ZensaZo.State
             return _erpFundCodeParser.Parse(obj.Value.GetString()!);
         }
 
-        private global::ZensaZo.PpmAwardSearchResultsData DeserializeNonNullableIPpmAwardSearch_PpmAwardSearch(
+        private global::ZensaZo.State.PpmAwardSearchResultsData DeserializeNonNullableIPpmAwardSearch_PpmAwardSearch(
             global::StrawberryShake.IEntityStoreUpdateSession session,
             global::System.Text.Json.JsonElement? obj,
             global::System.Collections.Generic.ISet<global::StrawberryShake.EntityId> entityIds)
@@ -255,7 +255,7 @@ namespace ZensaZo.State
             switch (typeName)
             {
                 case "PpmAwardSearchResults":
-                    return new global::ZensaZo.PpmAwardSearchResultsData(
+                    return new global::ZensaZo.State.PpmAwardSearchResultsData(
                         typeName,
                         UpdateNonNullableIPpmAwardSearch_PpmAwardSearch_DataEntityNonNullableArray(session, obj.GetPropertyOrNull("data"), entityIds));
 
@@ -299,11 +299,11 @@ namespace ZensaZo.State
 
             if (entityId.Name.Equals("PpmAward", global::System.StringComparison.Ordinal))
             {
-                if (session.CurrentSnapshot.TryGetEntity(entityId, out global::ZensaZo.PpmAwardEntity? entity))
+                if (session.CurrentSnapshot.TryGetEntity(entityId, out global::ZensaZo.State.PpmAwardEntity? entity))
                 {
                     session.SetEntity(
                         entityId,
-                        new global::ZensaZo.PpmAwardEntity(
+                        new global::ZensaZo.State.PpmAwardEntity(
                             DeserializeNonNullableInt64(obj.Value.GetPropertyOrNull("id")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("awardNumber")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),
@@ -315,7 +315,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(
                         entityId,
-                        new global::ZensaZo.PpmAwardEntity(
+                        new global::ZensaZo.State.PpmAwardEntity(
                             DeserializeNonNullableInt64(obj.Value.GetPropertyOrNull("id")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("awardNumber")),
                             DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),

@@ -18,7 +18,7 @@ namespace ZensaZo.State
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
         private readonly global::StrawberryShake.IEntityIdSerializer _idSerializer;
-        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpProjectSearchResult> _resultDataFactory;
+        private readonly global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpProjectSearchResult> _resultDataFactory;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::ZensaZo.ErpCoaHierarchyLevel> _erpCoaHierarchyLevelParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _positiveIntParser;
@@ -33,7 +33,7 @@ namespace ZensaZo.State
         public ErpProjectSearchBuilder(
             global::StrawberryShake.IEntityStore entityStore,
             global::StrawberryShake.IEntityIdSerializer idSerializer,
-            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.IErpProjectSearchResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.IErpProjectSearchResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             _entityStore = entityStore ??
@@ -76,10 +76,10 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentException("No serializer for type `NonEmptyTrimmedString240" + "` found.");
         }
 
-        public global::StrawberryShake.IOperationResult<global::ZensaZo.State.IErpProjectSearchResult> Build(
+        public global::StrawberryShake.IOperationResult<global::ZensaZo.IErpProjectSearchResult> Build(
             global::StrawberryShake.Response<global::System.Text.Json.JsonDocument> response)
         {
-            (global::ZensaZo.State.IErpProjectSearchResult, global::ZensaZo.State.ErpProjectSearchResultInfo)? data = null;
+            (global::ZensaZo.IErpProjectSearchResult, global::ZensaZo.State.ErpProjectSearchResultInfo)? data = null;
             global::System.Collections.Generic.IReadOnlyList<global::StrawberryShake.IClientError>? errors = null;
 
             if (response.Exception is null)
@@ -118,7 +118,7 @@ namespace ZensaZo.State
                 }
             }
             
-            return new global::StrawberryShake.OperationResult<global::ZensaZo.State.IErpProjectSearchResult>(
+            return new global::StrawberryShake.OperationResult<global::ZensaZo.IErpProjectSearchResult>(
                 data?.Item1,
                 data?.Item2,
                 _resultDataFactory,
@@ -127,7 +127,7 @@ namespace ZensaZo.State
                 contextData: null);
         }
 
-        private (global::ZensaZo.State.IErpProjectSearchResult, global::ZensaZo.State.ErpProjectSearchResultInfo) BuildData(
+        private (global::ZensaZo.IErpProjectSearchResult, global::ZensaZo.State.ErpProjectSearchResultInfo) BuildData(
             global::System.Text.Json.JsonElement obj)
         {
             global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId> entityIds = new();

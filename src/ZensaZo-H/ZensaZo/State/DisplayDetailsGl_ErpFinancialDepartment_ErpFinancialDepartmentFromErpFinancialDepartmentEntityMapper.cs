@@ -20,7 +20,7 @@ namespace ZensaZo.State
             return new global::ZensaZo.DisplayDetailsGl_ErpFinancialDepartment_ErpFinancialDepartment(entity.Code, entity.Name, entity.EligibleForUse, MapNonNullableIDisplayDetailsGl_ErpFinancialDepartment_ApproversNonNullableArray(entity.Approvers, snapshot));
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IDisplayDetailsGl_ErpFinancialDepartment_Approvers> MapNonNullableIDisplayDetailsGl_ErpFinancialDepartment_ApproversNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.ErpDepartmentalApproverData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IDisplayDetailsGl_ErpFinancialDepartment_Approvers> MapNonNullableIDisplayDetailsGl_ErpFinancialDepartment_ApproversNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.State.ErpDepartmentalApproverData> list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
@@ -37,7 +37,7 @@ namespace ZensaZo.State
             return _l;
         }
         
-        private global::ZensaZo.IDisplayDetailsGl_ErpFinancialDepartment_Approvers MapNonNullableIDisplayDetailsGl_ErpFinancialDepartment_Approvers(global::ZensaZo.ErpDepartmentalApproverData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::ZensaZo.IDisplayDetailsGl_ErpFinancialDepartment_Approvers MapNonNullableIDisplayDetailsGl_ErpFinancialDepartment_Approvers(global::ZensaZo.State.ErpDepartmentalApproverData data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::ZensaZo.IDisplayDetailsGl_ErpFinancialDepartment_Approvers? result = null;
         

@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using StrawberryShake;
-using ZensaZo.Types;
+using ZensaZo;
 
 #nullable enable
 

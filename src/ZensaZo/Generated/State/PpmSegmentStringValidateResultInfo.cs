@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using StrawberryShake;
-using ZensaZo.Types;
+using ZensaZo;
 
 #nullable enable
 

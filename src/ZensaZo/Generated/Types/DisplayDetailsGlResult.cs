@@ -1,5 +1,4 @@
 using ZensaZo;
-using ZensaZo.Generated;
 using System;
 
 namespace ZensaZo

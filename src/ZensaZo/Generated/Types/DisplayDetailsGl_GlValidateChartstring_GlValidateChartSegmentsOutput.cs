@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using StrawberryShake.Helper;
 using ZensaZo;
-using ZensaZo.Generated;
 
 namespace ZensaZo
 {

@@ -48,7 +48,7 @@ namespace ZensaZo.State
 
             if (typename.Equals("ErpAccount", StringComparison.Ordinal))
             {
-                return _erpAccountSearch_ErpAccount_ErpAccountFromErpAccountEntityMapper.Map(snapshot.GetEntity<ErpAccountEntity>(id) ?? throw new GraphQLClientException());
+                return _erpAccountSearch_ErpAccount_ErpAccountFromErpAccountEntityMapper.Map(snapshot.GetEntity<ErpAccountEntity>(id.Value) ?? throw new GraphQLClientException());
             }
 
             throw new NotSupportedException();

@@ -48,7 +48,7 @@ namespace ZensaZo.State
 
             if (typename.Equals("ErpActivity", StringComparison.Ordinal))
             {
-                return _erpActivitySearch_ErpActivity_ErpActivityFromErpActivityEntityMapper.Map(snapshot.GetEntity<ErpActivityEntity>(id) ?? throw new GraphQLClientException());
+                return _erpActivitySearch_ErpActivity_ErpActivityFromErpActivityEntityMapper.Map(snapshot.GetEntity<ErpActivityEntity>(id.Value) ?? throw new GraphQLClientException());
             }
 
             throw new NotSupportedException();

@@ -44,7 +44,7 @@ namespace ZensaZo.State
 
             if (typename.Equals("ErpFinancialDepartment", StringComparison.Ordinal))
             {
-                return _erpDepartmentApprovers_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper.Map(snapshot.GetEntity<ErpFinancialDepartmentEntity>(id) ?? throw new GraphQLClientException());
+                return _erpDepartmentApprovers_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper.Map(snapshot.GetEntity<ErpFinancialDepartmentEntity>(id.Value) ?? throw new GraphQLClientException());
             }
 
             throw new NotSupportedException();

@@ -3,7 +3,7 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpInstitutionLocationSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.ErpInstitutionLocationSearchResult>, global::StrawberryShake.IOperationResultDataFactory
+    public class ErpInstitutionLocationSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ErpInstitutionLocationSearchResult>, global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -13,16 +13,16 @@ namespace ZensaZo.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType =>
-            typeof(global::ZensaZo.State.IErpInstitutionLocationSearchResult);
+            typeof(global::ZensaZo.IErpInstitutionLocationSearchResult);
 
-        public global::ZensaZo.State.ErpInstitutionLocationSearchResult Create(
+        public global::ZensaZo.ErpInstitutionLocationSearchResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot = snapshot ?? _entityStore.CurrentSnapshot;
             if (dataInfo is global::ZensaZo.State.ErpInstitutionLocationSearchResultInfo erpInstitutionLocationSearchResultInfo)
             {
-                return new global::ZensaZo.State.ErpInstitutionLocationSearchResult(
+                return new global::ZensaZo.ErpInstitutionLocationSearchResult(
                     MapIErpInstitutionLocationSearch_ErpInstitutionLocationByCode(
                         erpInstitutionLocationSearchResultInfo.ErpInstitutionLocationByCode,
                         snapshot),
@@ -33,8 +33,7 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("ErpInstitutionLocationSearchResultInfo expected.");
         }
 
-        private global::ZensaZo
-            .State.IErpInstitutionLocationSearch_ErpInstitutionLocationByCode?
+        private global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationByCode?
             MapIErpInstitutionLocationSearch_ErpInstitutionLocationByCode(
                 global::ZensaZo.State.ErpInstitutionLocationData? data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -43,8 +42,7 @@ namespace ZensaZo.State
             {
                 return null;
             }
-            global::ZensaZo
-                .State.IErpInstitutionLocationSearch_ErpInstitutionLocationByCode
+            global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationByCode
                 erpInstitutionLocationSearch_ErpInstitutionLocationByCode =
                 null!;
             switch (data?.__typename)
@@ -75,7 +73,7 @@ namespace ZensaZo.State
                     global::System.Boolean enabled =
                         data.Enabled ?? throw new global::System.ArgumentNullException();
                     erpInstitutionLocationSearch_ErpInstitutionLocationByCode =
-                        new global::ZensaZo.State.ErpInstitutionLocationSearch_ErpInstitutionLocationByCode_ErpInstitutionLocation(
+                        new global::ZensaZo.ErpInstitutionLocationSearch_ErpInstitutionLocationByCode_ErpInstitutionLocation(
                             locationCode,
                             addressLine1,
                             addressLine2,
@@ -100,28 +98,24 @@ namespace ZensaZo.State
             return erpInstitutionLocationSearch_ErpInstitutionLocationByCode;
         }
 
-        private global::ZensaZo
-            .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch
+        private global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch
             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch(
                 global::ZensaZo.State.ErpInstitutionLocationSearchResultsData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch
+            global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch
                 erpInstitutionLocationSearch_ErpInstitutionLocationSearch =
                 null!;
             switch (data.__typename)
             {
                 case "ErpInstitutionLocationSearchResults":
                 {
-                    global::ZensaZo
-                        .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
+                    global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
                         metadata =
                             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata(
                                 data.Metadata ?? throw new global::System.ArgumentNullException(),
                                 snapshot);
-                    global::System.Collections.Generic.IReadOnlyList<global::ZensaZo
-                            .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
+                    global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
                         >
                         erpInstitutionLocationSearchResultsData =
                             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch_DataNonNullableArray(
@@ -129,7 +123,7 @@ namespace ZensaZo.State
                                     ?? throw new global::System.ArgumentNullException(),
                                 snapshot);
                     erpInstitutionLocationSearch_ErpInstitutionLocationSearch =
-                        new global::ZensaZo.State.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_ErpInstitutionLocationSearchResults(
+                        new global::ZensaZo.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_ErpInstitutionLocationSearchResults(
                             metadata,
                             erpInstitutionLocationSearchResultsData);
                 }
@@ -144,14 +138,12 @@ namespace ZensaZo.State
             return erpInstitutionLocationSearch_ErpInstitutionLocationSearch;
         }
 
-        private global::ZensaZo
-            .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
+        private global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata(
                 global::ZensaZo.State.SearchResultMetadataData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
+            global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata
                 erpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata =
                 null!;
             switch (data.__typename)
@@ -167,7 +159,7 @@ namespace ZensaZo.State
                     global::System.Int32? nextStartIndex = data.NextStartIndex;
                     global::System.Int32? totalResultCount = data.TotalResultCount;
                     erpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata =
-                        new global::ZensaZo.State.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata_SearchResultMetadata(
+                        new global::ZensaZo.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata_SearchResultMetadata(
                             sort,
                             limit,
                             returnedResultCount,
@@ -185,8 +177,7 @@ namespace ZensaZo.State
             return erpInstitutionLocationSearch_ErpInstitutionLocationSearch_Metadata;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo
-                .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
             >
             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch_DataNonNullableArray(
                 global::System.Collections.Generic.IReadOnlyList<
@@ -199,8 +190,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
             var erpInstitutionLocationSearch_ErpInstitutionLocationSearch_DataList =
-                new global::System.Collections.Generic.List<global::ZensaZo
-                    .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data>();
+                new global::System.Collections.Generic.List<global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data>();
             foreach (global::ZensaZo.State.ErpInstitutionLocationData? i in list)
             {
                 erpInstitutionLocationSearch_ErpInstitutionLocationSearch_DataList.Add(
@@ -211,14 +201,12 @@ namespace ZensaZo.State
             return erpInstitutionLocationSearch_ErpInstitutionLocationSearch_DataList;
         }
 
-        private global::ZensaZo
-            .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
+        private global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
             MapNonNullableIErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data(
                 global::ZensaZo.State.ErpInstitutionLocationData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
+            global::ZensaZo.IErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data
                 erpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data =
                 null!;
             switch (data.__typename)
@@ -246,7 +234,7 @@ namespace ZensaZo.State
                     global::System.Boolean enabled =
                         data.Enabled ?? throw new global::System.ArgumentNullException();
                     erpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data =
-                        new global::ZensaZo.State.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data_ErpInstitutionLocation(
+                        new global::ZensaZo.ErpInstitutionLocationSearch_ErpInstitutionLocationSearch_Data_ErpInstitutionLocation(
                             locationCode,
                             addressLine1,
                             addressLine2,

@@ -3,7 +3,7 @@ using StrawberryShake;
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpUnitOfMeasureSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.State.ErpUnitOfMeasureSearchResult>, global::StrawberryShake.IOperationResultDataFactory
+    public class ErpUnitOfMeasureSearchResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.ErpUnitOfMeasureSearchResult>, global::StrawberryShake.IOperationResultDataFactory
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -13,16 +13,16 @@ namespace ZensaZo.State
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType =>
-            typeof(global::ZensaZo.State.IErpUnitOfMeasureSearchResult);
+            typeof(global::ZensaZo.IErpUnitOfMeasureSearchResult);
 
-        public global::ZensaZo.State.ErpUnitOfMeasureSearchResult Create(
+        public global::ZensaZo.ErpUnitOfMeasureSearchResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot = snapshot ?? _entityStore.CurrentSnapshot;
             if (dataInfo is global::ZensaZo.State.ErpUnitOfMeasureSearchResultInfo erpUnitOfMeasureSearchResultInfo)
             {
-                return new global::ZensaZo.State.ErpUnitOfMeasureSearchResult(
+                return new global::ZensaZo.ErpUnitOfMeasureSearchResult(
                     MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch(
                         erpUnitOfMeasureSearchResultInfo.ErpUnitOfMeasureSearch,
                         snapshot));
@@ -30,28 +30,24 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("ErpUnitOfMeasureSearchResultInfo expected.");
         }
 
-        private global::ZensaZo
-            .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch
+        private global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch
             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch(
                 global::ZensaZo.State.ErpUnitOfMeasureSearchResultsData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch
+            global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch
                 erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch =
                 null!;
             switch (data.__typename)
             {
                 case "ErpUnitOfMeasureSearchResults":
                 {
-                    global::ZensaZo
-                        .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
+                    global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
                         metadata =
                             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata(
                                 data.Metadata ?? throw new global::System.ArgumentNullException(),
                                 snapshot);
-                    global::System.Collections.Generic.IReadOnlyList<global::ZensaZo
-                            .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
+                    global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
                         >
                         erpUnitOfMeasureSearchResultsData =
                             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_DataNonNullableArray(
@@ -59,7 +55,7 @@ namespace ZensaZo.State
                                     ?? throw new global::System.ArgumentNullException(),
                                 snapshot);
                     erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch =
-                        new global::ZensaZo.State.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearchResults(
+                        new global::ZensaZo.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearchResults(
                             metadata,
                             erpUnitOfMeasureSearchResultsData);
                 }
@@ -74,14 +70,12 @@ namespace ZensaZo.State
             return erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch;
         }
 
-        private global::ZensaZo
-            .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
+        private global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata(
                 global::ZensaZo.State.SearchResultMetadataData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
+            global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata
                 erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata =
                 null!;
             switch (data.__typename)
@@ -97,7 +91,7 @@ namespace ZensaZo.State
                     global::System.Int32? nextStartIndex = data.NextStartIndex;
                     global::System.Int32? totalResultCount = data.TotalResultCount;
                     erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata =
-                        new global::ZensaZo.State.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata_SearchResultMetadata(
+                        new global::ZensaZo.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata_SearchResultMetadata(
                             sort,
                             limit,
                             returnedResultCount,
@@ -115,8 +109,7 @@ namespace ZensaZo.State
             return erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Metadata;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo
-                .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
+        private global::System.Collections.Generic.IReadOnlyList<global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
             >
             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_DataNonNullableArray(
                 global::System.Collections.Generic.IReadOnlyList<
@@ -129,8 +122,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
             var erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_DataList =
-                new global::System.Collections.Generic.List<global::ZensaZo
-                    .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data>();
+                new global::System.Collections.Generic.List<global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data>();
             foreach (global::ZensaZo.State.ErpUnitOfMeasureData? i in list)
             {
                 erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_DataList.Add(
@@ -141,14 +133,12 @@ namespace ZensaZo.State
             return erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_DataList;
         }
 
-        private global::ZensaZo
-            .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
+        private global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
             MapNonNullableIErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data(
                 global::ZensaZo.State.ErpUnitOfMeasureData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo
-                .State.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
+            global::ZensaZo.IErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data
                 erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data =
                 null!;
             switch (data.__typename)
@@ -158,7 +148,7 @@ namespace ZensaZo.State
                     global::System.String uomCode = data.UomCode;
                     global::System.String? name = data.Name;
                     erpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data =
-                        new global::ZensaZo.State.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data_ErpUnitOfMeasure(
+                        new global::ZensaZo.ErpUnitOfMeasureSearch_ErpUnitOfMeasureSearch_Data_ErpUnitOfMeasure(
                             uomCode,
                             name);
                 }

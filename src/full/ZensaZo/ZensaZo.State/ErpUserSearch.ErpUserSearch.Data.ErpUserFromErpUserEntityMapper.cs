@@ -1,7 +1,7 @@
 namespace ZensaZo.State
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
-    public class ErpUserSearch_ErpUserSearch_Data_ErpUserFromErpUserEntityMapper : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpUserEntity, global::ZensaZo.State.ErpUserSearch_ErpUserSearch_Data_ErpUser>
+    public class ErpUserSearch_ErpUserSearch_Data_ErpUserFromErpUserEntityMapper : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpUserEntity, global::ZensaZo.ErpUserSearch_ErpUserSearch_Data_ErpUser>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -10,10 +10,10 @@ namespace ZensaZo.State
             _entityStore = entityStore ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        public global::ZensaZo.State.ErpUserSearch_ErpUserSearch_Data_ErpUser Map(global::ZensaZo.State.ErpUserEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.ErpUserSearch_ErpUserSearch_Data_ErpUser Map(global::ZensaZo.State.ErpUserEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot = snapshot ?? _entityStore.CurrentSnapshot;
-            return new global::ZensaZo.State.ErpUserSearch_ErpUserSearch_Data_ErpUser(entity.UserId, entity.Email, entity.Active);
+            return new global::ZensaZo.ErpUserSearch_ErpUserSearch_Data_ErpUser(entity.UserId, entity.Email, entity.Active);
         }
     }
 }

@@ -4,8 +4,6 @@ using System.Text.Json;
 using StrawberryShake;
 using StrawberryShake.Json;
 using StrawberryShake.Serialization;
-using StrawberryShake.Json.Serialization;
-using StrawberryShake.Json.Http;
 using IO = System.IO;
 using System.Text.Json.Serialization;
 

@@ -1,19 +1,18 @@
 using System;
-using ZensaZo.Data;
 using StrawberryShake;
 
 namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class DeptParentsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.Data.DeptParentsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.DeptParentsResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
 
         public DeptParentsResultFactory(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
         {
             _entityStore = entityStore
                 ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -21,9 +20,9 @@ namespace ZensaZo.State
                 ?? throw new global::System.ArgumentNullException(nameof(deptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.Data.IDeptParentsResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.IDeptParentsResult);
 
-        public global::ZensaZo.Data.DeptParentsResult Create(
+        public global::ZensaZo.DeptParentsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -33,7 +32,7 @@ namespace ZensaZo.State
             }
             if (dataInfo is global::ZensaZo.State.DeptParentsResultInfo valueInfo)
             {
-                return new global::ZensaZo.Data.DeptParentsResult
+                return new global::ZensaZo.DeptParentsResult
                 (
                     erpFinancialDepartment: MapIDeptParents_ErpFinancialDepartment(valueInfo.ErpFinancialDepartment, snapshot)
                 );
@@ -41,7 +40,7 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("DeptParentsResultInfo expected.");
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment?
             MapIDeptParents_ErpFinancialDepartment(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)

@@ -1,31 +1,30 @@
 using System;
-using ZensaZo.Data;
 using StrawberryShake;
 
 namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class DeptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper
-        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment>
+        : global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
-        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
+        private readonly global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> _deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper;
 
         public DeptParents_ErpFinancialDepartment_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper(
             global::StrawberryShake.IEntityStore entityStore,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
-            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper,
+            global::StrawberryShake.IEntityMapper<global::ZensaZo.State.ErpFinancialDepartmentEntity, global::ZensaZo.DeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment> deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper)
         {
             _entityStore = entityStore
                 ?? throw new global::System.ArgumentNullException(nameof(entityStore));
@@ -45,13 +44,13 @@ namespace ZensaZo.State
                 ?? throw new global::System.ArgumentNullException(nameof(deptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartmentFromErpFinancialDepartmentEntityMapper));
         }
 
-        public global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment Map(global::ZensaZo.State.ErpFinancialDepartmentEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::ZensaZo.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment Map(global::ZensaZo.State.ErpFinancialDepartmentEntity entity, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (snapshot == null)
             {
                 snapshot = _entityStore.CurrentSnapshot;
             }
-            return new global::ZensaZo.Data.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment
+            return new global::ZensaZo.DeptParents_ErpFinancialDepartment_ErpFinancialDepartment
             (
                 code: entity.Code,
                 name: entity.Name,
@@ -60,7 +59,7 @@ namespace ZensaZo.State
             );
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -79,7 +78,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -98,7 +97,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -117,7 +116,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -136,7 +135,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -155,7 +154,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -174,7 +173,7 @@ namespace ZensaZo.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::ZensaZo.Data.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent?
+        private global::ZensaZo.IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent?
             MapIDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_Parent_Parent(
                 global::StrawberryShake.EntityId? entityId,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)

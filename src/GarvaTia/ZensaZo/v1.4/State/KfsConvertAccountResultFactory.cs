@@ -5,7 +5,7 @@ namespace ZensaZo.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public class KfsConvertAccountResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.Data.KfsConvertAccountResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::ZensaZo.KfsConvertAccountResult>
     {
         private readonly global::StrawberryShake.IEntityStore _entityStore;
 
@@ -15,9 +15,9 @@ namespace ZensaZo.State
                 ?? throw new global::System.ArgumentNullException(nameof(entityStore));
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.Data.IKfsConvertAccountResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::ZensaZo.IKfsConvertAccountResult);
 
-        public global::ZensaZo.Data.KfsConvertAccountResult Create(
+        public global::ZensaZo.KfsConvertAccountResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -27,7 +27,7 @@ namespace ZensaZo.State
             }
             if (dataInfo is global::ZensaZo.State.KfsConvertAccountResultInfo valueInfo)
             {
-                return new global::ZensaZo.Data.KfsConvertAccountResult
+                return new global::ZensaZo.KfsConvertAccountResult
                 (
                     kfsConvertAccount: MapNonNullableIKfsConvertAccount_KfsConvertAccount(valueInfo.KfsConvertAccount, snapshot)
                 );
@@ -35,12 +35,12 @@ namespace ZensaZo.State
             throw new global::System.ArgumentException("KfsConvertAccountResultInfo expected.");
         }
 
-        private global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount
+        private global::ZensaZo.IKfsConvertAccount_KfsConvertAccount
             MapNonNullableIKfsConvertAccount_KfsConvertAccount(
                 global::ZensaZo.State.KfsConvertAccountOutputData data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
-            global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount? returnValue = null;
+            global::ZensaZo.IKfsConvertAccount_KfsConvertAccount? returnValue = null;
             if (data.__typename.Equals("KfsConvertAccountOutput", global::System.StringComparison.Ordinal))
             {
                 global::System.Boolean? mappingFound = data.MappingFound;
@@ -48,7 +48,7 @@ namespace ZensaZo.State
                 {
                     throw new global::System.ArgumentNullException();
                 }
-                returnValue = new global::ZensaZo.Data.KfsConvertAccount_KfsConvertAccount_KfsConvertAccountOutput
+                returnValue = new global::ZensaZo.KfsConvertAccount_KfsConvertAccount_KfsConvertAccountOutput
                 (
                     mappingFound: mappingFound.GetValueOrDefault(),
                     glSegments: MapIKfsConvertAccount_KfsConvertAccount_GlSegments(data.GlSegments, snapshot),
@@ -62,7 +62,7 @@ namespace ZensaZo.State
             return returnValue;
         }
 
-        private global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount_GlSegments?
+        private global::ZensaZo.IKfsConvertAccount_KfsConvertAccount_GlSegments?
             MapIKfsConvertAccount_KfsConvertAccount_GlSegments(
                 global::ZensaZo.State.GlCostCenterSegmentsData? data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -71,10 +71,10 @@ namespace ZensaZo.State
             {
                 return null;
             }
-            global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount_GlSegments? returnValue = null;
+            global::ZensaZo.IKfsConvertAccount_KfsConvertAccount_GlSegments? returnValue = null;
             if (data?.__typename.Equals("GlCostCenterSegments", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::ZensaZo.Data.KfsConvertAccount_KfsConvertAccount_GlSegments_GlCostCenterSegments
+                returnValue = new global::ZensaZo.KfsConvertAccount_KfsConvertAccount_GlSegments_GlCostCenterSegments
                 (
                     entity: data.Entity ?? throw new global::System.ArgumentNullException(),
                     fund: data.Fund ?? throw new global::System.ArgumentNullException(),
@@ -92,7 +92,7 @@ namespace ZensaZo.State
             return returnValue;
         }
 
-        private global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount_PpmSegments?
+        private global::ZensaZo.IKfsConvertAccount_KfsConvertAccount_PpmSegments?
             MapIKfsConvertAccount_KfsConvertAccount_PpmSegments(
                 global::ZensaZo.State.PpmCostCenterSegmentsData? data,
                 global::StrawberryShake.IEntityStoreSnapshot snapshot)
@@ -101,10 +101,10 @@ namespace ZensaZo.State
             {
                 return null;
             }
-            global::ZensaZo.Data.IKfsConvertAccount_KfsConvertAccount_PpmSegments? returnValue = null;
+            global::ZensaZo.IKfsConvertAccount_KfsConvertAccount_PpmSegments? returnValue = null;
             if (data?.__typename.Equals("PpmCostCenterSegments", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::ZensaZo.Data.KfsConvertAccount_KfsConvertAccount_PpmSegments_PpmCostCenterSegments
+                returnValue = new global::ZensaZo.KfsConvertAccount_KfsConvertAccount_PpmSegments_PpmCostCenterSegments
                 (
                     project: data.Project ?? throw new global::System.ArgumentNullException(),
                     organization: data.Organization ?? throw new global::System.ArgumentNullException(),

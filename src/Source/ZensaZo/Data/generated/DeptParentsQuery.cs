@@ -2,13 +2,9 @@
 
 using System;
 using StrawberryShake;
-using StrawberryShake.CodeGeneration;
-using StrawberryShake.Configuration;
-using StrawberryShake.Internal;
 using StrawberryShake.Serialization;
 using StrawberryShake.Transport;
 using StrawberryShake.Transport.Http;
-using StrawberryShake.Transport.WebSockets;
 
 namespace ZensaZo
 {

@@ -5,13 +5,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using StrawberryShake;
-using StrawberryShake.CodeGeneration;
-using StrawberryShake.Configuration;
-using StrawberryShake.Internal;
 using StrawberryShake.Serialization;
 using StrawberryShake.Transport;
 using StrawberryShake.Transport.Http;
-using StrawberryShake.Transport.WebSockets;
 
 namespace ZensaZo
 {

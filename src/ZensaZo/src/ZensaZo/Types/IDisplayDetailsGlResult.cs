@@ -2,7 +2,6 @@ using StrawberryShake;
 using StrawberryShake.Serialization;
 using StrawberryShake.Transport;
 using ZensaZo;
-using ZensaZo.Generated;
 
 namespace ZensaZo
 {

@@ -7,7 +7,7 @@ using StrawberryShake;
 namespace ZensaZo
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment>
+    public partial interface IDeptParents_ErpFinancialDepartment
     {
         string Code { get; }
 
@@ -19,12 +19,12 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment
+    public partial interface IDeptParents_ErpFinancialDepartment_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent>
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent
     {
         string Code { get; }
 
@@ -34,12 +34,12 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment_Parent
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent>
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent
     {
         string Code { get; }
 
@@ -49,12 +49,12 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment_Parent_Parent
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent>
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent
     {
         string Code { get; }
 
@@ -64,12 +64,12 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent>
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent
     {
         string Code { get; }
 
@@ -79,12 +79,12 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent
     {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent>
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent
     {
         string Code { get; }
 
@@ -94,7 +94,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent
+    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent_ErpFinancialDepartment : IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_Parent
     {
     }
 
@@ -197,11 +197,6 @@ namespace ZensaZo
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent
-    {
-    }
-
     /// <summary>
     /// Department details
     /// </summary>
@@ -281,11 +276,6 @@ namespace ZensaZo
                 return hashCode;
             }
         }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent
-    {
     }
 
     /// <summary>
@@ -369,11 +359,6 @@ namespace ZensaZo
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent
-    {
-    }
-
     /// <summary>
     /// Department details
     /// </summary>
@@ -453,11 +438,6 @@ namespace ZensaZo
                 return hashCode;
             }
         }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment : System.IEquatable<IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent_ErpFinancialDepartment>, IDeptParents_ErpFinancialDepartment_Parent_Parent_Parent_Parent
-    {
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ using StrawberryShake;
 namespace ZensaZo
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetailsResult : System.IEquatable<ICoaDetailsResult>
+    public partial interface ICoaDetailsResult
     {
         ICoaDetails_ErpEntity? ErpEntity { get; }
 
@@ -21,7 +21,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpFinancialDepartment : System.IEquatable<ICoaDetails_ErpFinancialDepartment>
+    public partial interface ICoaDetails_ErpFinancialDepartment
     {
         string Code { get; }
 
@@ -31,7 +31,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpFinancialDepartment_ErpFinancialDepartment : System.IEquatable<ICoaDetails_ErpFinancialDepartment_ErpFinancialDepartment>, ICoaDetails_ErpFinancialDepartment
+    public partial interface ICoaDetails_ErpFinancialDepartment_ErpFinancialDepartment : ICoaDetails_ErpFinancialDepartment
     {
     }
 
@@ -160,7 +160,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpEntity : IEnabledStatus, System.IEquatable<ICoaDetails_ErpEntity>
+    public partial interface ICoaDetails_ErpEntity
     {
         string Code { get; }
 
@@ -168,7 +168,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpFund : IEnabledStatus, System.IEquatable<ICoaDetails_ErpFund>
+    public partial interface ICoaDetails_ErpFund
     {
         string Code { get; }
 
@@ -176,19 +176,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpAccount : IEnabledStatus, System.IEquatable<ICoaDetails_ErpAccount>
-    {
-        string Code { get; }
-
-        string? CashFlowCategory { get; }
-
-        string? EffectiveDate { get; }
-
-        string? ExpirationDate { get; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpPurpose : IEnabledStatus, System.IEquatable<ICoaDetails_ErpPurpose>
+    public partial interface ICoaDetails_ErpAccount
     {
         string Code { get; }
 
@@ -196,8 +184,11 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpFinancialDepartment_ErpFinancialDepartment : System.IEquatable<ICoaDetails_ErpFinancialDepartment_ErpFinancialDepartment>, ICoaDetails_ErpFinancialDepartment
+    public partial interface ICoaDetails_ErpPurpose
     {
+        string Code { get; }
+
+        string Name { get; }
     }
 
     /// <summary>

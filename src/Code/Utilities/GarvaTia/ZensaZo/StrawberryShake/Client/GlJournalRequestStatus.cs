@@ -7,23 +7,7 @@ using StrawberryShake;
 namespace ZensaZo
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs : System.IEquatable<IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs>
-    {
-        string JobId { get; }
-
-        string JobStatus { get; }
-
-        string? AssignedJobId { get; }
-
-        string? JobReport { get; }
-
-        string? FailedRecords { get; }
-
-        global::System.DateTimeOffset? CompletedDateTime { get; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs_RequestJobResult : System.IEquatable<IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs_RequestJobResult>, IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs
+    public partial interface IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs_RequestJobResult : IGlJournalRequestStatus_GlJournalRequestStatus_ProcessingResult_Jobs
     {
     }
 

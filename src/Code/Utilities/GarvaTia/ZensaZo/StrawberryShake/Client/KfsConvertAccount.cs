@@ -9,27 +9,7 @@ using StrawberryShake;
 namespace ZensaZo
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount : System.IEquatable<IKfsConvertAccount_KfsConvertAccount>
-    {
-        bool MappingFound { get; }
-
-        IKfsConvertAccount_KfsConvertAccount_GlSegments? GlSegments { get; }
-
-        IKfsConvertAccount_KfsConvertAccount_PpmSegments? PpmSegments { get; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount_GlSegments : System.IEquatable<IKfsConvertAccount_KfsConvertAccount_GlSegments>
-    {
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount_PpmSegments : System.IEquatable<IKfsConvertAccount_KfsConvertAccount_PpmSegments>
-    {
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount_KfsConvertAccountOutput : System.IEquatable<IKfsConvertAccount_KfsConvertAccount_KfsConvertAccountOutput>, IKfsConvertAccount_KfsConvertAccount
+    public partial interface IKfsConvertAccount_KfsConvertAccount_KfsConvertAccountOutput : IKfsConvertAccount_KfsConvertAccount
     {
     }
 
@@ -124,7 +104,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount_GlSegments_GlCostCenterSegments : System.IEquatable<IKfsConvertAccount_KfsConvertAccount_GlSegments_GlCostCenterSegments>, IKfsConvertAccount_KfsConvertAccount_GlSegments
+    public partial interface IKfsConvertAccount_KfsConvertAccount_GlSegments_GlCostCenterSegments : IKfsConvertAccount_KfsConvertAccount_GlSegments
     {
         string Entity { get; }
 
@@ -142,7 +122,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface IKfsConvertAccount_KfsConvertAccount_PpmSegments_PpmCostCenterSegments : System.IEquatable<IKfsConvertAccount_KfsConvertAccount_PpmSegments_PpmCostCenterSegments>, IKfsConvertAccount_KfsConvertAccount_PpmSegments
+    public partial interface IKfsConvertAccount_KfsConvertAccount_PpmSegments_PpmCostCenterSegments : IKfsConvertAccount_KfsConvertAccount_PpmSegments
     {
         string Project { get; }
 

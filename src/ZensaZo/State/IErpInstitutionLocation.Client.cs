@@ -1,0 +1,54 @@
+#nullable enable
+
+namespace ZensaZo.State
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
+    public class ErpInstitutionLocationData
+    {
+        public ErpInstitutionLocationData(string __typename, string? locationCode = null, string? addressLine1 = null, string? addressLine2 = null, string? addressLine3 = null, string? addressLine4 = null, string? city = null, string? state = null, string? postalCode = null, string? countryCode = null, bool? receivingSite = null, bool? deliverySite = null, bool? enabled = null)
+        {
+            if (__typename is null)
+                throw new System.ArgumentNullException(nameof(__typename));
+
+            this.__typename = __typename;
+            LocationCode = locationCode;
+            AddressLine1 = addressLine1;
+            AddressLine2 = addressLine2;
+            AddressLine3 = addressLine3;
+            AddressLine4 = addressLine4;
+            City = city;
+            State = state;
+            PostalCode = postalCode;
+            CountryCode = countryCode;
+            ReceivingSite = receivingSite;
+            DeliverySite = deliverySite;
+            Enabled = enabled;
+        }
+
+        public string __typename { get; }
+
+        public string? LocationCode { get; }
+
+        public string? AddressLine1 { get; }
+
+        public string? AddressLine2 { get; }
+
+        public string? AddressLine3 { get; }
+
+        public string? AddressLine4 { get; }
+
+        public string? City { get; }
+
+        public string? State { get; }
+
+        public string? PostalCode { get; }
+
+        public string? CountryCode { get; }
+
+        public bool? ReceivingSite { get; }
+
+        public bool? DeliverySite { get; }
+
+        public bool? Enabled { get; }
+    }
+}
