@@ -278,8 +278,7 @@ namespace ZensaZo.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            // the API may answer ids as text; those keep the default
-            return obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Number ? _longParser.Parse(obj.Value.GetInt64()) : default;
+            return _longParser.Parse(obj.Value.GetInt64());
         }
 
         private int? DeserializeInt32(global::System.Text.Json.JsonElement? obj)

@@ -255,7 +255,18 @@ namespace StrawberryShake
                         continue;
                     }
 
-                    IOperationResult result = Renew(stored.Value, info, update.Snapshot);
+                    IOperationResult result;
+                    try
+                    {
+                        result = Renew(stored.Value, info, update.Snapshot);
+                    }
+                    catch (Exception)
+                    {
+                        // the entities no longer make a whole result of this operation (another
+                        // operation stored fewer fields): keep the last result, and fail no caller
+                        continue;
+                    }
+
                     _results[stored.Key] = result;
                     renewed.Add((stored.Key, result));
                 }

@@ -165,8 +165,7 @@ namespace ZensaZo.State
                 throw new System.ArgumentNullException();
             }
 
-            // the API may answer ids as text; those keep the default
-            return obj.Value.ValueKind == JsonValueKind.Number ? _longParser.Parse(obj.Value.GetInt64()) : default;
+            return _longParser.Parse(obj.Value.GetInt64());
         }
 
         private System.String DeserializeNonNullableErpDepartmentCode(JsonElement? obj)
