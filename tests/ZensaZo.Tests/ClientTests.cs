@@ -85,7 +85,7 @@ public class ClientTests
     [Fact]
     public async Task Failed_http_call_gives_an_error_with_its_exception()
     {
-        IGarvaTiaClient client = GraphQlClient.Get($"http://127.0.0.1:{FreePort()}/graphql", StandIn.Token);
+        IGarvaTiaClient client = GraphQlClient.Get($"http://127.0.0.1:{StandIn.FreePort()}/graphql", StandIn.Token);
 
         var result = await client.ErpUserByUserId.ExecuteAsync("jdoe");
 
@@ -109,7 +109,7 @@ public class ClientTests
     public async Task Response_with_graphql_errors_hands_them_on()
     {
         using var listener = new HttpListener();
-        string url = $"http://127.0.0.1:{FreePort()}/";
+        string url = $"http://127.0.0.1:{StandIn.FreePort()}/";
         listener.Prefixes.Add(url);
         listener.Start();
         Task answering = Task.Run(async () =>
@@ -153,14 +153,5 @@ public class ClientTests
     {
         using var http = new HttpClient();
         return await http.GetFromJsonAsync<int>(_standIn.BaseUrl + "/token/count");
-    }
-
-    private static int FreePort()
-    {
-        var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
     }
 }

@@ -218,7 +218,7 @@ public class ScmTests
             }
             """);
         using var listener = new HttpListener();
-        string url = $"http://127.0.0.1:{FreePort()}/";
+        string url = $"http://127.0.0.1:{StandIn.FreePort()}/";
         listener.Prefixes.Add(url);
         listener.Start();
         Task answering = Task.Run(async () =>
@@ -266,15 +266,6 @@ public class ScmTests
     {
         using var http = new HttpClient();
         return (await http.GetFromJsonAsync<JsonObject>($"{_standIn.BaseUrl}/requests/{requestId}"))!;
-    }
-
-    private static int FreePort()
-    {
-        var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
     }
 
     private static GlJournalRequestInput Journal() => new()

@@ -95,7 +95,8 @@ public sealed class StandIn : IDisposable
         return joined.ToJsonString();
     }
 
-    private static int FreePort()
+    /// <summary>A loopback port that nothing listens on.</summary>
+    public static int FreePort()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();

@@ -3,6 +3,14 @@ using StrawberryShake;
 
 namespace ZensaZo
 {
+    /// <summary>
+    /// The chart-of-account segments that CoaDetails reads share this interface; no member of it is read.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
+    public partial interface IEnabledStatus
+    {
+    }
+
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "12.16.0.0")]
     public partial class CoaDetails_ErpEntity_ErpEntity : global::System.IEquatable<CoaDetails_ErpEntity_ErpEntity>, ICoaDetails_ErpEntity_ErpEntity, ICoaDetails_ErpEntity
     {

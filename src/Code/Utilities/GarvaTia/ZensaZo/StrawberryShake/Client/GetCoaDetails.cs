@@ -160,7 +160,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpEntity
+    public partial interface ICoaDetails_ErpEntity : IEnabledStatus
     {
         string Code { get; }
 
@@ -168,7 +168,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpFund
+    public partial interface ICoaDetails_ErpFund : IEnabledStatus
     {
         string Code { get; }
 
@@ -176,7 +176,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpAccount
+    public partial interface ICoaDetails_ErpAccount : IEnabledStatus
     {
         string Code { get; }
 
@@ -184,7 +184,7 @@ namespace ZensaZo
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "12.16.0.0")]
-    public partial interface ICoaDetails_ErpPurpose
+    public partial interface ICoaDetails_ErpPurpose : IEnabledStatus
     {
         string Code { get; }
 
