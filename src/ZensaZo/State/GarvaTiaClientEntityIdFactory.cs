@@ -54,8 +54,7 @@ namespace ZensaZo.State
 
         private global::StrawberryShake.EntityId ParseEntityId(global::System.Text.Json.JsonElement obj, global::System.String type)
         {
-            global::System.Text.Json.JsonElement id = obj.GetProperty("id");
-            return new global::StrawberryShake.EntityId(type, id.ValueKind == global::System.Text.Json.JsonValueKind.Number ? id.GetInt64() : id.GetString()!);
+            return new global::StrawberryShake.EntityId(type, obj.GetProperty("id").GetInt64()!);
         }
 
         private global::System.String FormatEntityId(global::StrawberryShake.EntityId entityId)
@@ -65,15 +64,7 @@ namespace ZensaZo.State
             {
                 jsonWriter.WriteStartObject();
                 jsonWriter.WriteString("__typename", entityId.Name);
-                if (entityId.Value is global::System.Int64 number)
-                {
-                    jsonWriter.WriteNumber("id", number);
-                }
-                else
-                {
-                    jsonWriter.WriteString("id", (global::System.String)entityId.Value);
-                }
-
+                jsonWriter.WriteNumber("id", (global::System.Int64)entityId.Value);
                 jsonWriter.WriteEndObject();
             }
 
