@@ -145,7 +145,7 @@ namespace ZensaZo.State
                             entityId,
                             new PpmProjectEntity(
                                 name: DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),
-                                projectNumber: DeserializeNonNullableString(obj.Value.GetPropertyOrNull("projectNumber")),
+                                projectNumber: DeserializeNonNullablePpmProjectNumber(obj.Value.GetPropertyOrNull("projectNumber")),
                                 id: current.Id,
                                 projectStartDate: current.ProjectStartDate,
                                 projectCompletionDate: current.ProjectCompletionDate,
@@ -170,7 +170,7 @@ namespace ZensaZo.State
                             entityId,
                             new PpmProjectEntity(
                                 name: DeserializeNonNullableString(obj.Value.GetPropertyOrNull("name")),
-                                projectNumber: DeserializeNonNullableString(obj.Value.GetPropertyOrNull("projectNumber")),
+                                projectNumber: DeserializeNonNullablePpmProjectNumber(obj.Value.GetPropertyOrNull("projectNumber")),
                                 id: default,
                                 projectStartDate: null,
                                 projectCompletionDate: null,
@@ -197,6 +197,16 @@ namespace ZensaZo.State
         }
 
         private string DeserializeNonNullableString(JsonElement? obj)
+        {
+            if (!obj.HasValue)
+            {
+                throw new ArgumentNullException();
+            }
+
+            return _stringParser.Parse(obj.Value.GetString()!);
+        }
+
+        private string DeserializeNonNullablePpmProjectNumber(JsonElement? obj)
         {
             if (!obj.HasValue)
             {
