@@ -179,7 +179,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            return _erpFundCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(JsonElement? obj)
