@@ -236,7 +236,7 @@ namespace ZensaZo.State
                 return default;
             }
 
-            return _erpAccountCodeParser.Parse(obj.Value.GetString())!;
+            return _stringParser.Parse(obj.Value.GetString())!;
         }
 
         private global::System.Int64? DeserializeInt64(JsonElement? obj)
