@@ -165,7 +165,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(entityId, new global::ZensaZo.State.ErpPurposeEntity(
                         DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullablePurposeName(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse"))));
                 }
@@ -173,7 +173,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(entityId, new global::ZensaZo.State.ErpPurposeEntity(
                         DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullablePurposeName(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse"))));
                 }
@@ -202,6 +202,16 @@ namespace ZensaZo.State
             }
 
             return _erpPurposeCodeParser.Parse(obj.Value.GetString()!);
+        }
+
+        private string DeserializeNonNullablePurposeName(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            return _nonEmptyTrimmedString240Parser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(global::System.Text.Json.JsonElement? obj)
@@ -277,7 +287,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(entityId, new global::ZensaZo.State.ErpPurposeEntity(
                         DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullablePurposeName(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse"))));
                 }
@@ -285,7 +295,7 @@ namespace ZensaZo.State
                 {
                     session.SetEntity(entityId, new global::ZensaZo.State.ErpPurposeEntity(
                         DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullablePurposeName(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse"))));
                 }
