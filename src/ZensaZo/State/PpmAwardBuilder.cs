@@ -157,20 +157,20 @@ namespace ZensaZo.State
                     session.SetEntity(entityId, new global::ZensaZo.State.PpmAwardEntity(
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableString(obj.GetPropertyOrNull("awardNumber")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullableString240(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
                         DeserializeString(obj.GetPropertyOrNull("glFundCode")),
-                        DeserializeString(obj.GetPropertyOrNull("glPurposeCode"))));
+                        DeserializePurposeCodeString(obj.GetPropertyOrNull("glPurposeCode"))));
                 }
                 else
                 {
                     session.SetEntity(entityId, new global::ZensaZo.State.PpmAwardEntity(
                         DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                         DeserializeNonNullableString(obj.GetPropertyOrNull("awardNumber")),
-                        DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                        DeserializeNonNullableString240(obj.GetPropertyOrNull("name")),
                         DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
                         DeserializeString(obj.GetPropertyOrNull("glFundCode")),
-                        DeserializeString(obj.GetPropertyOrNull("glPurposeCode"))));
+                        DeserializePurposeCodeString(obj.GetPropertyOrNull("glPurposeCode"))));
                 }
 
                 return entityId;
@@ -211,5 +211,18 @@ namespace ZensaZo.State
 
         private string? DeserializeString(global::System.Text.Json.JsonElement? obj) 
             => obj is null ? null : _erpFundCodeParser.Parse(obj.Value.GetString()!);
+
+        private string DeserializeNonNullableString240(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            return _nonEmptyTrimmedString240Parser.Parse(obj.Value.GetString()!);
+        }
+
+        private string? DeserializePurposeCodeString(global::System.Text.Json.JsonElement? obj)
+            => obj is null ? null : _erpPurposeCodeParser.Parse(obj.Value.GetString()!);
     }
 }
