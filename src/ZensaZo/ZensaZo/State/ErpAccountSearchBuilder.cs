@@ -133,7 +133,7 @@ namespace ZensaZo.State
                         id,
                         new ErpAccountEntity(
                             code: DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                            name: DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                            name: DeserializeNonNullableNonEmptyTrimmedString240(obj.GetPropertyOrNull("name")),
                             parent: existingAccount.Parent,
                             id: DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                             eligibleForUse: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
@@ -145,7 +145,7 @@ namespace ZensaZo.State
                         id,
                         new ErpAccountEntity(
                             code: DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                            name: DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                            name: DeserializeNonNullableNonEmptyTrimmedString240(obj.GetPropertyOrNull("name")),
                             parent: default,
                             id: DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                             eligibleForUse: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
@@ -176,6 +176,16 @@ namespace ZensaZo.State
             }
 
             return _erpAccountCodeParser.Parse(obj.Value.GetString()!);
+        }
+
+        private string DeserializeNonNullableNonEmptyTrimmedString240(JsonElement? obj)
+        {
+            if (!obj.HasValue)
+            {
+                throw new ArgumentNullException();
+            }
+
+            return _nonEmptyTrimmedString240Parser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(JsonElement? obj)
@@ -252,7 +262,7 @@ namespace ZensaZo.State
                         id,
                         new ErpAccountEntity(
                             code: DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                            name: DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                            name: DeserializeNonNullableNonEmptyTrimmedString240(obj.GetPropertyOrNull("name")),
                             parent: existingAccount.Parent,
                             id: DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                             eligibleForUse: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
@@ -264,7 +274,7 @@ namespace ZensaZo.State
                         id,
                         new ErpAccountEntity(
                             code: DeserializeNonNullableString(obj.GetPropertyOrNull("code")),
-                            name: DeserializeNonNullableString(obj.GetPropertyOrNull("name")),
+                            name: DeserializeNonNullableNonEmptyTrimmedString240(obj.GetPropertyOrNull("name")),
                             parent: default,
                             id: DeserializeNonNullableInt64(obj.GetPropertyOrNull("id")),
                             eligibleForUse: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("eligibleForUse")),
