@@ -242,7 +242,7 @@ namespace ZensaZo.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            return _erpFundCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool? DeserializeBoolean(global::System.Text.Json.JsonElement? obj)

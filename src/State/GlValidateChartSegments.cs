@@ -280,7 +280,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            return _erpAccountCodeParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString());
         }
 
         private long? DeserializeInt64(

@@ -376,7 +376,7 @@ namespace ZensaZo.State
                 throw new System.ArgumentNullException();
             }
 
-            return _ppmProjectNumberParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString());
         }
 
         private String? DeserializeString(JsonElement? obj)
@@ -386,7 +386,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            return _localDateParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString());
         }
 
         private Boolean DeserializeNonNullableBoolean(JsonElement? obj)

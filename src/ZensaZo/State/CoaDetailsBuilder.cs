@@ -244,7 +244,7 @@ namespace ZensaZo.State
                 throw new System.ArgumentNullException();
             }
 
-            return _erpEntityCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
 

@@ -187,7 +187,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            return _erpDepartmentCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
         
         private bool DeserializeNonNullableBoolean(JsonElement? obj)

@@ -278,7 +278,7 @@ namespace ZensaZo.State
             }
 
             return
-                _erpProjectCodeParser.Parse(obj.Value.GetString());
+                _stringParser.Parse(obj.Value.GetString());
         }
 
         private IReadOnlyList<SegmentWarningData> DeserializeIDisplayDetailsGl_GlValidateChartstring_WarningsNonNullableArray(System.Text.Json.JsonElement? obj)

@@ -211,7 +211,7 @@ namespace ZensaZo.State
             {
                 throw new ArgumentNullException();
             }
-            return _erpDepartmentCodeParser.Parse(v.GetString()!);
+            return _stringParser.Parse(v.GetString()!);
         }
         
         private bool DeserializeNonNullableBoolean(JsonElement? obj)

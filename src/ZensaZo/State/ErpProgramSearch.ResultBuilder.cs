@@ -204,7 +204,7 @@ namespace ZensaZo.State
             {
                 throw new ArgumentNullException();
             }
-            return _erpProgramCodeParser.Parse(
+            return _stringParser.Parse(
                 obj.Value.GetString()!)!;
         }
 

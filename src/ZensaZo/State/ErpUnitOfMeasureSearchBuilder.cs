@@ -258,7 +258,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            return _erpUnitOfMeasureCodeParser.Parse(obj.Value.GetString())!;
+            return _stringParser.Parse(obj.Value.GetString())!;
         }
     }
 }

@@ -222,7 +222,7 @@ namespace ZensaZo.State
             }
 
             var deserialized = obj.Value.GetString()!;
-            return _ppmProjectNumberParser.Parse(deserialized);
+            return _stringParser.Parse(deserialized);
         }
 
 

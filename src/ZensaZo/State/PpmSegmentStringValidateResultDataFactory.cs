@@ -206,6 +206,26 @@ namespace ZensaZo.State
 
             return _stringParser.Parse(value);
         }
+
+        private string DeserializeNonNullableLeaf(JsonElement? obj, ILeafValueParser<string, string> parser)
+        {
+            if (obj is null)
+            {
+                throw new ArgumentNullException();
+            }
+
+            return parser.Parse(obj.Value.GetString()!);
+        }
+
+        private string? DeserializeLeaf(JsonElement? obj, ILeafValueParser<string, string> parser)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            return parser.Parse(obj.Value.GetString()!);
+        }
         
         private PpmSegmentsData DeserializeNonNullableIPpmSegmentStringValidate_PpmSegmentStringValidate_Segments(JsonElement? obj)
         {
@@ -221,17 +241,17 @@ namespace ZensaZo.State
                 return new PpmSegmentsData(
                     typename,
                     // project
-                    DeserializeNonNullableString(obj.GetPropertyOrNull("project")),
+                    DeserializeNonNullableLeaf(obj.GetPropertyOrNull("project"), _ppmProjectNumberParser),
                     // task
-                    DeserializeNonNullableString(obj.GetPropertyOrNull("task")),
+                    DeserializeNonNullableLeaf(obj.GetPropertyOrNull("task"), _ppmTaskNumberParser),
                     // organization
-                    DeserializeNonNullableString(obj.GetPropertyOrNull("organization")),
+                    DeserializeNonNullableLeaf(obj.GetPropertyOrNull("organization"), _ppmExpenseOrganizationCodeParser),
                     // expenditureType
-                    DeserializeNonNullableString(obj.GetPropertyOrNull("expenditureType")),
+                    DeserializeNonNullableLeaf(obj.GetPropertyOrNull("expenditureType"), _ppmExpenseTypeCodeParser),
                     // award
-                    DeserializeString(obj.GetPropertyOrNull("award")),
+                    DeserializeLeaf(obj.GetPropertyOrNull("award"), _ppmAwardNumberParser),
                     // fundingSource
-                    DeserializeString(obj.GetPropertyOrNull("fundingSource")));
+                    DeserializeLeaf(obj.GetPropertyOrNull("fundingSource"), _ppmFundingSourceNumberParser));
             }
 
             throw new NotSupportedException();
@@ -246,7 +266,7 @@ namespace ZensaZo.State
 
             var value = obj.Value.GetString()!;
 
-            return _ppmAwardNumberParser.Parse(value);
+            return _ppmSegmentStringParser.Parse(value);
         }
         
         private IReadOnlyList<SegmentWarningData> DeserializeNonNullableIPpmSegmentStringValidate_PpmSegmentStringValidate_WarningsArray(JsonElement? obj)

@@ -239,7 +239,7 @@ namespace ZensaZo.State
                 throw new System.ArgumentNullException();
             }
 
-            return _ppmProjectNumberParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(JsonElement? obj)

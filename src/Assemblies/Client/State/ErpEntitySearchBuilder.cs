@@ -181,7 +181,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            return _erpEntityCodeParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString());
         }
 
         private bool DeserializeNonNullableBoolean(JsonElement? obj)

@@ -217,7 +217,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            return _nonEmptyTrimmedString30Parser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(global::System.Text.Json.JsonElement? obj)
@@ -237,7 +237,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            return _erpFundCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private global::ZensaZo.State.PpmAwardSearchResultsData DeserializeNonNullableIPpmAwardSearch_PpmAwardSearch(

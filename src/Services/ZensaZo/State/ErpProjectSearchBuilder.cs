@@ -210,7 +210,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
             
-            return _erpProjectCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(global::System.Text.Json.JsonElement? obj)

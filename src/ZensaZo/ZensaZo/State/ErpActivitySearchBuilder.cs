@@ -171,7 +171,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            return _erpActivityCodeParser.Parse(obj.Value.GetString()!);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private bool DeserializeNonNullableBoolean(JsonElement? obj)
