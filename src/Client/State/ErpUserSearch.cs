@@ -236,10 +236,10 @@ namespace ZensaZo.State
             }
 
             var erpUserIdList = new List<EntityId>();
-            foreach (var erpUserId in obj.Value.EnumerateArray())
+            foreach (var erpUser in obj.Value.EnumerateArray())
             {
                 erpUserIdList.Add(UpdateNonNullableIErpUserSearch_ErpUserSearch_DataEntity(
-                    session,erpUserId,entityIds));
+                    session,erpUser,entityIds));
             }
 
             return erpUserIdList;

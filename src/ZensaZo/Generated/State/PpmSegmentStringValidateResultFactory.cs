@@ -135,9 +135,9 @@ namespace ZensaZo.State
 
             List<IPpmSegmentStringValidate_PpmSegmentStringValidate_Warnings> retVal = new();
             
-            foreach (SegmentWarningData item_retvalids_ in list)
+            foreach (SegmentWarningData item in list)
             {
-                retVal.Add(MapIPpmSegmentStringValidate_PpmSegmentStringValidate_Warnings(item_retvalids_, snapshot));
+                retVal.Add(MapIPpmSegmentStringValidate_PpmSegmentStringValidate_Warnings(item, snapshot));
             }
 
             return retVal;
