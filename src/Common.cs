@@ -179,8 +179,7 @@ namespace ZensaZo.State
             });
 
             var resultInfo = new ZensaZo.State.FundParentsResultInfo(erpFund_0, updated, snapshot!.Version);
-            var result = _resultDataFactory.Create(resultInfo);
-            return (result, resultInfo);
+            return (_resultDataFactory.Create(resultInfo), resultInfo);
         }
 
 

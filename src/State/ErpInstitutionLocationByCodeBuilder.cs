@@ -159,7 +159,7 @@ namespace ZensaZo.State
             {
                 case "ErpInstitutionLocation":
                     {
-                        var entity = new ErpInstitutionLocationData(typeName,
+                        return new ErpInstitutionLocationData(typeName,
                                 locationCode: DeserializeNonNullableString(obj.GetPropertyOrNull("locationCode")),
                                 addressLine1: DeserializeNonNullableString(obj.GetPropertyOrNull("addressLine1")),
                                 addressLine2: DeserializeString(obj.GetPropertyOrNull("addressLine2")),
@@ -172,8 +172,6 @@ namespace ZensaZo.State
             receivingSite: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("receivingSite")),
             deliverySite: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("deliverySite")),
             enabled: DeserializeNonNullableBoolean(obj.GetPropertyOrNull("enabled")));
-
-                        return entity;
                     }
                 default:
                     throw new NotSupportedException();

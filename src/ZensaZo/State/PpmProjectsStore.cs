@@ -209,8 +209,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetInt64();
-            return _longParser.Parse(deserialized);
+            return _longParser.Parse(obj.Value.GetInt64());
         }
 
 
@@ -221,8 +220,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetString()!;
-            return _stringParser.Parse(deserialized);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
 
@@ -233,8 +231,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetBoolean();
-            return _booleanParser.Parse(deserialized);
+            return _booleanParser.Parse(obj.Value.GetBoolean());
         }
 
 

@@ -175,9 +175,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            var value = obj.Value.GetBoolean();
-
-            return _booleanParser.Parse(value);
+            return _booleanParser.Parse(obj.Value.GetBoolean());
         }
         
         private IReadOnlyList<string>? DeserializeStringNonNullableArray(JsonElement? obj)
@@ -202,9 +200,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            var value = obj.Value.GetString()!;
-
-            return _stringParser.Parse(value);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
         private string DeserializeNonNullableLeaf(JsonElement? obj, ILeafValueParser<string, string> parser)
@@ -264,9 +260,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            var value = obj.Value.GetString()!;
-
-            return _ppmSegmentStringParser.Parse(value);
+            return _ppmSegmentStringParser.Parse(obj.Value.GetString()!);
         }
         
         private IReadOnlyList<SegmentWarningData> DeserializeNonNullableIPpmSegmentStringValidate_PpmSegmentStringValidate_WarningsArray(JsonElement? obj)

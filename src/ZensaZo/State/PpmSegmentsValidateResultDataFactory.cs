@@ -189,9 +189,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            var value = obj.Value.GetString()!;
-
-            return _stringParser.Parse(value);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
         
         private bool DeserializeNonNullableBoolean(JsonElement? obj)
@@ -201,9 +199,7 @@ namespace ZensaZo.State
                 throw new ArgumentNullException();
             }
 
-            var value = obj.Value.GetBoolean();
-
-            return _booleanParser.Parse(value);
+            return _booleanParser.Parse(obj.Value.GetBoolean());
         }
         
         private string? DeserializeString(JsonElement? obj)
@@ -213,9 +209,7 @@ namespace ZensaZo.State
                 return null;
             }
 
-            var value = obj.Value.GetString()!;
-
-            return _ppmSegmentStringParser.Parse(value);
+            return _ppmSegmentStringParser.Parse(obj.Value.GetString()!);
         }
 
         private string DeserializeNonNullableLeaf(JsonElement? obj, ILeafValueParser<string, string> parser)

@@ -134,8 +134,7 @@ namespace ZensaZo.State
                 updatedEntityIds,
                 snapshot.Version
             );
-            var response = _resultDataFactory.Create(resultData, null);
-            return (response, resultData);
+            return (_resultDataFactory.Create(resultData, null), resultData);
         }
 
         private global::ZensaZo.State.ScmSupplierSearchResultsData _DeserializeNonNullableIScmSupplierSearch_ScmSupplierSearch(global::System.Text.Json.JsonElement? obj)

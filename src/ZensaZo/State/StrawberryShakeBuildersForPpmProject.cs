@@ -201,8 +201,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetInt64();
-            return _longParser.Parse(deserialized);
+            return _longParser.Parse(obj.Value.GetInt64());
         }
 
 
@@ -213,8 +212,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetString()!;
-            return _stringParser.Parse(deserialized);
+            return _stringParser.Parse(obj.Value.GetString()!);
         }
 
 
@@ -225,8 +223,7 @@ namespace ZensaZo.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var deserialized = obj.Value.GetBoolean();
-            return _booleanParser.Parse(deserialized);
+            return _booleanParser.Parse(obj.Value.GetBoolean());
         }
 
 

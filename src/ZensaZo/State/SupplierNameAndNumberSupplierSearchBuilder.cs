@@ -117,8 +117,7 @@ namespace ZensaZo.State
                 updatedEntityIds,
                 snapshot.Version
             );
-            var response = _resultDataFactory.Create(resultData, null);
-            return (response, resultData);
+            return (_resultDataFactory.Create(resultData, null), resultData);
         }
 
         private global::ZensaZo.State.ScmSupplierData? _DeserializeISupplierNameAndNumberSupplierSearch_ScmSupplierByNumber(global::System.Text.Json.JsonElement? obj)
