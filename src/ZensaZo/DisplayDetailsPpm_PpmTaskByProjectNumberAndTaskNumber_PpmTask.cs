@@ -52,7 +52,7 @@ namespace ZensaZo
             {
                 return false;
             }
-            return TaskNumber!.Equals(other.TaskNumber) && Name.Equals(other.Name) && (Description == null && other.Description == null || Description != null && Description.Equals(other.Description)) && Billable == other.Billable && Chargeable == other.Chargeable && EligibleForUse == other.EligibleForUse && (TaskStartDate == null && other.TaskStartDate == null || TaskStartDate != null && TaskStartDate.Equals(other.TaskStartDate)) && (TaskFinishDate == null && other.TaskFinishDate == null || TaskFinishDate != null && TaskFinishDate.Equals(other.TaskFinishDate)) && (GlPostingProgramCode == null && other.GlPostingProgramCode == null || GlPostingProgramCode != null && GlPostingProgramCode.Equals(other.GlPostingProgramCode)) && (GlPostingPurposeCode == null && other.GlPostingPurposeCode == null || GlPostingPurposeCode != null && GlPostingPurposeCode.Equals(other.GlPostingPurposeCode)) && (GlPostingFundCode == null && other.GlPostingFundCode == null || GlPostingFundCode != null && GlPostingFundCode.Equals(other.GlPostingFundCode)) && (GlPostingActivityCode == null && other.GlPostingActivityCode == null || GlPostingActivityCode != null && GlPostingActivityCode.Equals(other.GlPostingActivityCode));
+            return (TaskNumber == null && other.TaskNumber == null || TaskNumber != null && TaskNumber.Equals(other.TaskNumber)) && Name.Equals(other.Name) && (Description == null && other.Description == null || Description != null && Description.Equals(other.Description)) && Billable == other.Billable && Chargeable == other.Chargeable && EligibleForUse == other.EligibleForUse && (TaskStartDate == null && other.TaskStartDate == null || TaskStartDate != null && TaskStartDate.Equals(other.TaskStartDate)) && (TaskFinishDate == null && other.TaskFinishDate == null || TaskFinishDate != null && TaskFinishDate.Equals(other.TaskFinishDate)) && (GlPostingProgramCode == null && other.GlPostingProgramCode == null || GlPostingProgramCode != null && GlPostingProgramCode.Equals(other.GlPostingProgramCode)) && (GlPostingPurposeCode == null && other.GlPostingPurposeCode == null || GlPostingPurposeCode != null && GlPostingPurposeCode.Equals(other.GlPostingPurposeCode)) && (GlPostingFundCode == null && other.GlPostingFundCode == null || GlPostingFundCode != null && GlPostingFundCode.Equals(other.GlPostingFundCode)) && (GlPostingActivityCode == null && other.GlPostingActivityCode == null || GlPostingActivityCode != null && GlPostingActivityCode.Equals(other.GlPostingActivityCode));
         }
 
         public override global::System.Boolean Equals(global::System.Object? obj)
@@ -77,7 +77,10 @@ namespace ZensaZo
             unchecked
             {
                 global::System.Int32 hashCode = 5;
-                hashCode ^= 397 * TaskNumber!.GetHashCode();
+                if (TaskNumber != null)
+                {
+                    hashCode ^= 397 * TaskNumber.GetHashCode();
+                }
                 hashCode ^= 397 * Name.GetHashCode();
                 if (Description != null)
                 {

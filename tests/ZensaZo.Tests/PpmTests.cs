@@ -51,6 +51,17 @@ public class PpmTests
     }
 
     [Fact]
+    public void A_DisplayDetailsPpm_task_without_a_task_number_compares_and_hashes()
+    {
+        static DisplayDetailsPpm_PpmTaskByProjectNumberAndTaskNumber_PpmTask Task(string? taskNumber) =>
+            new(taskNumber, "P1 Planting", null, true, true, true, null, null, null, null, null, null);
+
+        Assert.Equal(Task(null), Task(null));
+        Assert.NotEqual(Task(null), Task("P1T-01"));
+        Assert.Equal(Task(null).GetHashCode(), Task(null).GetHashCode());
+    }
+
+    [Fact]
     public async Task PpmSegmentStringValidate_gives_the_segments_of_a_valid_string_and_its_warnings()
     {
         var result = await Client().PpmSegmentStringValidate.ExecuteAsync(ValidString);
